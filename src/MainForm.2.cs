@@ -1,0 +1,451 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+
+
+
+using System.Media;
+
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinExplorerBar;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinTree;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Documents.Excel;
+
+using Microsoft.Reporting.WinForms;
+
+using DevExpress.XtraReports.UI;
+
+using System.Data.OleDb;
+using System.Data.SqlClient;
+using System.Data.SqlServerCe;
+
+using Microsoft.Win32;
+
+
+using System.Text.RegularExpressions;
+
+using RalroFen.Properties;
+
+using System.Net.Mail;
+
+
+namespace RalroFen
+{
+    public partial class MainForm : Form
+    {
+        /// <summary>
+        /// Handles a click on a patient group in the explorer bar: makes it the only active,
+        /// expanded group, clears every exam view, reloads that patient's records from the
+        /// configured database, then shows the patient's details and summary. On any exception the
+        /// cursor is reset and the message is shown in a box, so a failure partway can leave some
+        /// trees filled and others empty.
+        /// </summary>
+        private void ubePatientsList_GroupClick(object sender, GroupEventArgs e)
+        {
+            
+            try
+            {
+                this.Cursor = Cursors.WaitCursor;
+
+                e.Group.Active = true;
+
+                e.Group.Expanded = true;
+
+                for (int i = 0; i < ubePatientsList.Groups.Count; i++)
+                {
+                    if (ubePatientsList.Groups[i] != e.Group)
+                    {
+                        ubePatientsList.Groups[i].Active = false;
+                        ubePatientsList.Groups[i].Expanded = false;
+                    }
+                }
+
+                // The group key holds the patient ID as text. A key that is not a whole number
+                // throws here, before anything is cleared, so the screen keeps the previous
+                // patient's data.
+                spID = Convert.ToInt32(e.Group.Key);
+
+
+                // Clearing runs before loading so that nothing from the previous patient stays
+                // visible, either when this patient has no rows of a kind or when a query below
+                // fails. Grids for modules disabled in settings are never filled, so they are
+                // skipped.
+                if (Settings.Default.RalroFenHas_HXO) ClearHxokardiografikesGrids();
+                ClearExetaseisAimatosGrids();
+                ClearExaminationControls();
+                
+                if (Settings.Default.RalroFenHas_STEF) ClearStefaniografiaGrids();
+                
+                if (Settings.Default.RalroFenHas_AGGEIO) ClearAggeioplastikesGrids();
+                
+                if (Settings.Default.RalroFenHas_EPEMBASEIS) ClearEpembaseisGrids();
+                
+                if (Settings.Default.RalroFenHas_TK) ClearTestKoposisGrids();
+                
+                ClearCustomExamsControls();
+                ClearFarmakeutikesAgoges();
+                
+                
+                // The group's items are cleared on every selection, so whatever it listed before
+                // is not kept after a click.
+                e.Group.Items.Clear();
+
+                utExaminations.Nodes.Clear();
+                utExetasisAimatos.Nodes.Clear();
+                utHxokardiografikes.Nodes.Clear();
+                utStefaniografies.Nodes.Clear();
+                utAggeioplastikes.Nodes.Clear();
+                utEpembaseis.Nodes.Clear();
+                utTestKoposis.Nodes.Clear();
+
+                DataSet ds = new DataSet();
+
+                // Three backends run the same queries: the OleDb connection when not on SQL, the
+                // SqlClient connection for full SQL Server, and the SQL Server Compact connection
+                // otherwise. A query changed in one branch must be changed in the other two, or
+                // the backends will show different data.
+                if (!Program.ApplicationIsOnSQL)
+                {
+                    OleDbDataAdapter adapter = new OleDbDataAdapter("select * from " + Program.ExaminationsTable_Name + " where PatientID=" + spID.ToString() + " order by ProselefsiDate", Program.oleConn);
+                    adapter.Fill(ds, "exams");
+
+                    adapter = new OleDbDataAdapter("select * from " + Program.ExetasisAimatosTable_Name + " where PatientID=" + spID.ToString() + " order by ExetasiDate", Program.oleConn);
+                    adapter.Fill(ds, "aimatos");
+
+                    if (Settings.Default.RalroFenHas_HXO)
+                    {
+                        // This table name is built from a fixed prefix plus ExetasisTable_Name,
+                        // unlike the others, which come whole from Program. The table name
+                        // "hxokardiografikes" must match the one read further down.
+                        adapter = new OleDbDataAdapter("select * from Hxokardiografikes" + Program.ExetasisTable_Name + " where PatientID=" + spID.ToString() + " order by ExetasiDate", Program.oleConn);
+                        adapter.Fill(ds, "hxokardiografikes");
+                    }
+
+                    if (Settings.Default.RalroFenHas_STEF)
+                    {
+                        adapter = new OleDbDataAdapter("select * from " + Program.StefaniografiesTable_Name + " where PatientID=" + spID.ToString() + " order by StefDate", Program.oleConn);
+                        adapter.Fill(ds, "stefs");
+                    }
+
+                    if (Settings.Default.RalroFenHas_EPEMBASEIS)
+                    {
+                        adapter = new OleDbDataAdapter("select * from " + Program.EpembaseisTable_Name + " where PatientID=" + spID.ToString() + " order by EpembasiDate", Program.oleConn);
+                        adapter.Fill(ds, "epembaseis");
+                    }
+
+
+                    adapter = new OleDbDataAdapter("select * from " + Program.FarmakeutikesAgogesTable_Name + " where PatientID=" + spID.ToString() + " order by AgogiDate", Program.oleConn);
+                    adapter.Fill(ds, "agoges");
+
+                    // The drug catalogue is loaded whole, not filtered by patient, so that
+                    // medication history rows can be resolved against it.
+                    adapter = new OleDbDataAdapter("select * from " + Program.FarmakaTable_Name, Program.oleConn);
+                    adapter.Fill(ds, "farmaka");
+                    
+                    // The three EntryLists2 queries share one table and differ only by the
+                    // EntryType enum value, giving the drug category, form and packaging lookup
+                    // lists.
+                    adapter = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Type.FarmakaKetegories).ToString() + " order by EntryName", Program.oleConn);
+                    adapter.Fill(ds, "farmakacategories");
+
+                    adapter = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Type.FarmakaMorfes).ToString() + " order by EntryName", Program.oleConn);
+                    adapter.Fill(ds, "farmakamorfes");
+
+                    adapter = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Type.FarmakaSyskevasies).ToString() + " order by EntryName", Program.oleConn);
+                    adapter.Fill(ds, "farmakasyskeuasies");
+
+                    if (Settings.Default.RalroFenHas_TK)
+                    {
+                        adapter = new OleDbDataAdapter("select * from " + Program.TestKoposisTable_Name + " where PatientID=" + spID.ToString() + " order by TKDate", Program.oleConn);
+                        adapter.Fill(ds, "tk");
+                    }
+
+                    if (Settings.Default.RalroFenHas_AGGEIO)
+                    {
+                        adapter = new OleDbDataAdapter("select * from " + Program.AggeioplastikesTable_Name + " where PatientID=" + spID.ToString() + " order by ExamDate", Program.oleConn);
+                        adapter.Fill(ds, "aggeioplastikes");
+                    }
+
+                    adapter = new OleDbDataAdapter("select * from CustomExamsActual where PatientID=" + spID.ToString() + " order by ExamDate", Program.oleConn);
+                    adapter.Fill(ds, "customexams");
+
+                }
+                else if (!Program.ApplicationIsOnCESQL)
+                {
+                    SqlDataAdapter adapter = new SqlDataAdapter("select * from " + Program.ExaminationsTable_Name + " where PatientID=" + spID.ToString() + " order by ProselefsiDate", Program.sqlConn);
+                    adapter.Fill(ds, "exams");
+
+                    adapter = new SqlDataAdapter("select * from " + Program.ExetasisAimatosTable_Name + " where PatientID=" + spID.ToString() + " order by ExetasiDate", Program.sqlConn);
+                    adapter.Fill(ds, "aimatos");
+
+                    if (Settings.Default.RalroFenHas_HXO)
+                    {
+                        adapter = new SqlDataAdapter("select * from Hxokardiografikes" + Program.ExetasisTable_Name + " where PatientID=" + spID.ToString() + " order by ExetasiDate", Program.sqlConn);
+                        adapter.Fill(ds, "hxokardiografikes");
+                    }
+
+                    if (Settings.Default.RalroFenHas_STEF)
+                    {
+                        adapter = new SqlDataAdapter("select * from " + Program.StefaniografiesTable_Name + " where PatientID=" + spID.ToString() + " order by StefDate", Program.sqlConn);
+                        adapter.Fill(ds, "stefs");
+                    }
+
+                    if (Settings.Default.RalroFenHas_EPEMBASEIS)
+                    {
+                        adapter = new SqlDataAdapter("select * from " + Program.EpembaseisTable_Name + " where PatientID=" + spID.ToString() + " order by EpembasiDate", Program.sqlConn);
+                        adapter.Fill(ds, "epembaseis");
+                    }
+
+
+                    adapter = new SqlDataAdapter("select * from " + Program.FarmakeutikesAgogesTable_Name + " where PatientID=" + spID.ToString() + " order by AgogiDate", Program.sqlConn);
+                    adapter.Fill(ds, "agoges");
+
+                    adapter = new SqlDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlConn);
+                    adapter.Fill(ds, "farmaka");
+
+                    adapter = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Type.FarmakaKetegories).ToString() + " order by EntryName", Program.sqlConn);
+                    adapter.Fill(ds, "farmakacategories");
+
+                    adapter = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Type.FarmakaMorfes).ToString() + " order by EntryName", Program.sqlConn);
+                    adapter.Fill(ds, "farmakamorfes");
+
+                    adapter = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Type.FarmakaSyskevasies).ToString() + " order by EntryName", Program.sqlConn);
+                    adapter.Fill(ds, "farmakasyskeuasies");
+
+                    if (Settings.Default.RalroFenHas_TK)
+                    {
+                        adapter = new SqlDataAdapter("select * from " + Program.TestKoposisTable_Name + " where PatientID=" + spID.ToString() + " order by TKDate", Program.sqlConn);
+                        adapter.Fill(ds, "tk");
+                    }
+
+                    if (Settings.Default.RalroFenHas_AGGEIO)
+                    {
+                        adapter = new SqlDataAdapter("select * from " + Program.AggeioplastikesTable_Name + " where PatientID=" + spID.ToString() + " order by ExamDate", Program.sqlConn);
+                        adapter.Fill(ds, "aggeioplastikes");
+                    }
+
+                    adapter = new SqlDataAdapter("select * from CustomExamsActual where PatientID=" + spID.ToString() + " order by ExamDate", Program.sqlConn);
+                    adapter.Fill(ds, "customexams");
+                }
+                else
+                {
+                    SqlCeDataAdapter adapter = new SqlCeDataAdapter("select * from " + Program.ExaminationsTable_Name + " where PatientID=" + spID.ToString() + " order by ProselefsiDate", Program.sqlCeConn);
+                    adapter.Fill(ds, "exams");
+
+                    adapter = new SqlCeDataAdapter("select * from " + Program.ExetasisAimatosTable_Name + " where PatientID=" + spID.ToString() + " order by ExetasiDate", Program.sqlCeConn);
+                    adapter.Fill(ds, "aimatos");
+
+                    if (Settings.Default.RalroFenHas_HXO)
+                    {
+                        adapter = new SqlCeDataAdapter("select * from Hxokardiografikes" + Program.ExetasisTable_Name + " where PatientID=" + spID.ToString() + " order by ExetasiDate", Program.sqlCeConn);
+                        adapter.Fill(ds, "hxokardiografikes");
+                    }
+
+                    if (Settings.Default.RalroFenHas_STEF)
+                    {
+                        adapter = new SqlCeDataAdapter("select * from " + Program.StefaniografiesTable_Name + " where PatientID=" + spID.ToString() + " order by StefDate", Program.sqlCeConn);
+                        adapter.Fill(ds, "stefs");
+                    }
+
+                    if (Settings.Default.RalroFenHas_EPEMBASEIS)
+                    {
+                        adapter = new SqlCeDataAdapter("select * from " + Program.EpembaseisTable_Name + " where PatientID=" + spID.ToString() + " order by EpembasiDate", Program.sqlCeConn);
+                        adapter.Fill(ds, "epembaseis");
+                    }
+
+
+
+                    adapter = new SqlCeDataAdapter("select * from " + Program.FarmakeutikesAgogesTable_Name + " where PatientID=" + spID.ToString() + " order by AgogiDate", Program.sqlCeConn);
+                    adapter.Fill(ds, "agoges");
+
+                    adapter = new SqlCeDataAdapter("select * from " + Program.FarmakaTable_Name, Program.sqlCeConn);
+                    adapter.Fill(ds, "farmaka");
+
+                    adapter = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Type.FarmakaKetegories).ToString() + " order by EntryName", Program.sqlCeConn);
+                    adapter.Fill(ds, "farmakacategories");
+
+                    adapter = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Type.FarmakaMorfes).ToString() + " order by EntryName", Program.sqlCeConn);
+                    adapter.Fill(ds, "farmakamorfes");
+
+                    adapter = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)EntryLists2Type.FarmakaSyskevasies).ToString() + " order by EntryName", Program.sqlCeConn);
+                    adapter.Fill(ds, "farmakasyskeuasies");
+
+                    if (Settings.Default.RalroFenHas_TK)
+                    {
+                        adapter = new SqlCeDataAdapter("select * from " + Program.TestKoposisTable_Name + " where PatientID=" + spID.ToString() + " order by TKDate", Program.sqlCeConn);
+                        adapter.Fill(ds, "tk");
+                    }
+
+                    if (Settings.Default.RalroFenHas_AGGEIO)
+                    {
+                        adapter = new SqlCeDataAdapter("select * from " + Program.AggeioplastikesTable_Name + " where PatientID=" + spID.ToString() + " order by ExamDate", Program.sqlCeConn);
+                        adapter.Fill(ds, "aggeioplastikes");
+                    }
+
+                       adapter = new SqlCeDataAdapter("select * from CustomExamsActual where PatientID=" + spID.ToString() + " order by ExamDate", Program.sqlCeConn);
+                    adapter.Fill(ds, "customexams");
+                }
+
+           
+
+                // Primary keys are set on the medication and lookup tables, so the grid loading
+                // below can find rows by ID with Rows.Find. The ID column must exist in each
+                // table, or assigning the key throws.
+                DataColumn[] PKey2 = new DataColumn[1];
+
+                
+                PKey2[0] = ds.Tables["agoges"].Columns["ID"];
+                ds.Tables["agoges"].PrimaryKey = PKey2;
+
+
+                DataColumn[] PKey = new DataColumn[1];
+
+                PKey[0] = ds.Tables["farmaka"].Columns["ID"];
+                ds.Tables["farmaka"].PrimaryKey = PKey;
+
+
+                DataColumn[] PKey2x = new DataColumn[1];
+
+                PKey2x[0] = ds.Tables["farmakacategories"].Columns["ID"];
+                ds.Tables["farmakacategories"].PrimaryKey = PKey2x;
+
+
+                DataColumn[] PKey2y = new DataColumn[1];
+
+                PKey2y[0] = ds.Tables["farmakamorfes"].Columns["ID"];
+                ds.Tables["farmakamorfes"].PrimaryKey = PKey2y;
+
+
+                DataColumn[] PKey2z = new DataColumn[1];
+
+                PKey2z[0] = ds.Tables["farmakasyskeuasies"].Columns["ID"];
+                ds.Tables["farmakasyskeuasies"].PrimaryKey = PKey2z;
+
+                // Tree nodes are keyed by the record ID as text and captioned with the date in the
+                // current culture's short format. Rows arrive in date order from the query's order
+                // by. Casting to DateTime and int assumes non-null values; a null date or ID
+                // throws and stops the load.
+                foreach (DataRow drX in ds.Tables["exams"].Rows)
+                {
+                    DateTime d = (DateTime)drX["ProselefsiDate"];
+                    utExaminations.Nodes.Add(((int)drX["ID"]).ToString(), d.ToShortDateString());
+                }
+
+
+                foreach (DataRow drY in ds.Tables["aimatos"].Rows)
+                {
+                    DateTime d = (DateTime)drY["ExetasiDate"];
+                    utExetasisAimatos.Nodes.Add(((int)drY["ID"]).ToString(), d.ToShortDateString());
+                }
+
+                // The optional module tables exist in the DataSet only when their setting is on.
+                // Each loop must check the same setting as its query, or the table lookup returns
+                // null and the loop throws.
+                if (Settings.Default.RalroFenHas_HXO)
+                {
+                    foreach (DataRow drZ in ds.Tables["hxokardiografikes"].Rows)
+                    {
+                        DateTime d = (DateTime)drZ["ExetasiDate"];
+                        utHxokardiografikes.Nodes.Add(((int)drZ["ID"]).ToString(), d.ToShortDateString());
+                    }
+                }
+
+                if (Settings.Default.RalroFenHas_STEF)
+                {
+                    foreach (DataRow drWT in ds.Tables["stefs"].Rows)
+                    {
+                        DateTime d = (DateTime)drWT["StefDate"];
+                        utStefaniografies.Nodes.Add(((int)drWT["ID"]).ToString(), d.ToShortDateString());
+                    }
+                }
+
+                if (Settings.Default.RalroFenHas_EPEMBASEIS)
+                {
+                    foreach (DataRow drWU in ds.Tables["epembaseis"].Rows)
+                    {
+                        DateTime d = (DateTime)drWU["EpembasiDate"];
+                        utEpembaseis.Nodes.Add(((int)drWU["ID"]).ToString(), d.ToShortDateString());
+                    }
+                }
+
+
+                if (Settings.Default.RalroFenHas_TK)
+                {
+                    foreach (DataRow drWV in ds.Tables["tk"].Rows)
+                    {
+                        DateTime d = (DateTime)drWV["TKDate"];
+                        utTestKoposis.Nodes.Add(((int)drWV["ID"]).ToString(), d.ToShortDateString());
+                    }
+                }
+
+                if (Settings.Default.RalroFenHas_AGGEIO)
+                {
+                    foreach (DataRow drWW in ds.Tables["aggeioplastikes"].Rows)
+                    {
+                        DateTime d = (DateTime)drWW["ExamDate"];
+                        utAggeioplastikes.Nodes.Add(((int)drWW["ID"]).ToString(), d.ToShortDateString());
+                    }
+                }
+
+                // Needs the agoges, farmaka and the three lookup tables from this DataSet, with
+                // the primary keys set above.
+                LoadFarmakeutikesAgogesOnGrid(ds);
+
+                foreach (DataRow drWX in ds.Tables["customexams"].Rows)
+                {
+                    int visitID = (int)drWX["ExaminationID"];
+                    // Each custom exam row is placed under the tab, group box and tree whose names
+                    // end in its ExaminationID. If no tab with that name exists, the lookup yields
+                    // null and the cast or the Controls access throws, which aborts the rest of
+                    // the load, including the patient details below.
+                    Infragistics.Win.Misc.UltraGroupBox gb = (Infragistics.Win.Misc.UltraGroupBox)utbMain.Tabs["tpCustomExam" + visitID.ToString()].TabPage.Controls["gbCustomExams" + visitID.ToString()];
+                    UltraTree tree = (UltraTree)gb.Controls["customExamTree" + visitID.ToString()];
+
+                    Infragistics.Win.UltraWinTree.UltraTreeNode xNode = tree.Nodes.Add(((int)drWX["ID"]).ToString(), ((DateTime)drWX["ExamDate"]).ToShortDateString());
+
+                }
+
+
+                // Patient details are loaded after all exam trees are filled, followed by the
+                // insurance fund controls and then the summary.
+                LoadPatientOnMainForm(spID);
+                LoadAsfaslistikaTameiaControls();
+                // A failure to scroll the group into view is ignored on purpose, so that it does
+                // not stop the summary from loading.
+                try
+                {
+                    e.Group.EnsureGroupInView();
+
+                } catch { }
+
+                LoadPatientSinopsiOnMainForm(spID);
+
+
+                // When the summary is enabled, the summary tab is selected, so every patient opens
+                // on it.
+                if (Settings.Default.SinopsiEnabled)
+                    utbMain.Tabs["tpSinopsi"].Selected = true;
+
+
+                this.Cursor = Cursors.Default;
+
+            }
+
+            catch (Exception x)
+            {
+                // The wait cursor is reset here too, because the normal reset above is skipped
+                // when an exception is thrown.
+                this.Cursor = Cursors.Default;
+                Functions.ShowCustomMessageBox("Σφάλμα: " + x.Message);
+            }
+
+
+        }
+
+
+    }
+}

@@ -1,0 +1,416 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using Infragistics.Win;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid.ExcelExport;
+using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinToolbars;
+using Infragistics.Win.UltraWinTree;
+using Infragistics.Win.UltraWinGrid;
+using System.Drawing;
+using Infragistics.Win.UltraWinDataSource;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinChart;
+using System.Drawing.Printing;
+
+namespace RalroFen.WinForms.InnStatistics
+{
+    public partial class SimplePatientsStats : Form
+    {
+        private void saveFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            try
+            {
+                string sFileExtension = System.IO.Path.GetExtension(saveFileDialog1.FileName);
+                // The match is exact and case-sensitive, so only these four lowercase extensions
+                // write an image.
+                switch (sFileExtension)
+                {
+                    case ".bmp":
+                        ultraChart1.SaveTo(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
+                        break;
+                    case ".jpg":
+                        ultraChart1.SaveTo(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        break;
+                    case ".gif":
+                        ultraChart1.SaveTo(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Gif);
+                        break;
+                    case ".png":
+                        ultraChart1.SaveTo(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
+                        break;
+                    default:
+                        break;
+
+                }
+                Functions.ShowCustomMessageBox(("Το αρχείο εικόνας δημιουργήθηκε επιτυχώς"));
+            }
+            catch (System.Exception ex)
+            {
+                Functions.ShowCustomMessageBox(("ΣΦΑΛΜΑ: " + ex.Message));
+            }
+        }
+        private void OnPrintSetupClick(object sender, ToolClickEventArgs e)
+        {
+            // copy settings from preview tool to dialog
+            this.printDialog1.Document = this.ultraPrintPreviewDialog1.Document;
+            this.printDialog1.Document.PrinterSettings.Collate = this.ultraPrintPreviewDialog1.Document.PrinterSettings.Collate;
+            this.printDialog1.Document.PrinterSettings.Copies = this.ultraPrintPreviewDialog1.Document.PrinterSettings.Copies;
+            this.printDialog1.Document.PrinterSettings.FromPage = this.ultraPrintPreviewDialog1.Document.PrinterSettings.FromPage;
+            this.printDialog1.Document.PrinterSettings.PrintRange = this.ultraPrintPreviewDialog1.Document.PrinterSettings.PrintRange;
+            this.printDialog1.Document.PrinterSettings.PrintToFile = this.ultraPrintPreviewDialog1.Document.PrinterSettings.PrintToFile;
+            this.printDialog1.Document.PrinterSettings.ToPage = this.ultraPrintPreviewDialog1.Document.PrinterSettings.ToPage;
+
+            // The preview dialog owns the print dialog, so it opens above the preview.
+            if (printDialog1.ShowDialog(ultraPrintPreviewDialog1) == DialogResult.OK)
+            {
+                this.ultraPrintPreviewDialog1.Document.PrinterSettings.Collate = this.printDialog1.Document.PrinterSettings.Collate;
+                this.ultraPrintPreviewDialog1.Document.PrinterSettings.Copies = this.printDialog1.Document.PrinterSettings.Copies;
+                this.ultraPrintPreviewDialog1.Document.PrinterSettings.FromPage = this.printDialog1.Document.PrinterSettings.FromPage;
+                this.ultraPrintPreviewDialog1.Document.PrinterSettings.PrintRange = this.printDialog1.Document.PrinterSettings.PrintRange;
+                this.ultraPrintPreviewDialog1.Document.PrinterSettings.PrintToFile = this.printDialog1.Document.PrinterSettings.PrintToFile;
+                this.ultraPrintPreviewDialog1.Document.PrinterSettings.ToPage = this.printDialog1.Document.PrinterSettings.ToPage;
+                // The preview pages are generated from the printer settings, so they are rebuilt
+                // here to reflect the new copies and page range.
+                this.ultraPrintPreviewDialog1.InvalidatePreview();
+            }
+        }
+        private void ubExportToExcel_Click(object sender, System.EventArgs e)
+        {
+            // With an empty statistics grid nothing is exported and only a message is shown.
+            if (this.ugStats.Rows.Count != 0)
+            {
+                saveFileDialogExcel.FileName = "Στατιστικά ασθενών";
+                saveFileDialogExcel.Filter = "Microsoft Excel files(*.xls)|*.xls";
+                saveFileDialogExcel.InitialDirectory = "MyDocuments";
+                saveFileDialogExcel.Title = "Εισάγετε το όνομα του αρχείου Excel";
+
+                if (saveFileDialogExcel.ShowDialog() == System.Windows.Forms.DialogResult.OK
+                    && ExcelFileName != "")
+                {
+                    try
+                    {
+                        this.ultraGridExcelExporter1.Export(this.ugStats, ExcelFileName);
+                        MessageBoxYesNo msg = new MessageBoxYesNo();
+                        msg.Text = Program.CompanyName;
+                        msg.ultraLabelMessage.Text = ("Το αρχείο Excel δημιουργήθηκε επιτυχώς\nΘέλετε να το ανοίξετε τώρα;");
+                        if (msg.ShowDialog() == System.Windows.Forms.DialogResult.Yes)
+                        {
+                            try
+                            {
+                                // Starting a file path opens it in whatever program Windows
+                                // associates with .xls. A failure here is reported on its own and
+                                // does not undo the export.
+                                System.Diagnostics.Process.Start(ExcelFileName);
+                            }
+                            catch (System.Exception ex)
+                            {
+                                MessageBoxError msgError = new MessageBoxError();
+                                msgError.Text = Program.CompanyName;
+                                msgError.ultraLabelMessage.Text = "ΣΦΑΛΜΑ" + ex.Message;
+                                msgError.ShowDialog();
+                            }
+                        }
+                        // The name is cleared only after a successful export. An export exception
+                        // skips this line.
+                        ExcelFileName = "";
+                    }
+                    catch (System.Exception ex)
+                    {
+                        MessageBoxError msgError = new MessageBoxError();
+                        msgError.Text = Program.CompanyName;
+                        msgError.ultraLabelMessage.Text = ("ΣΦΑΛΜΑ EXPORT: " + ex.Message);
+                        msgError.ShowDialog();
+                    }
+                }
+            }
+            else
+            {
+                Functions.ShowCustomMessageBox("Δεν έχετε δημιουργήσει καμια αναφορά στατιστικών!");
+            } 
+        }
+        /// <summary>
+        /// FileOk fires before ShowDialog returns OK, so ExcelFileName is already set when the
+        /// export click handler tests it.
+        /// </summary>
+        private void saveFileDialogExcel_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            ExcelFileName = saveFileDialogExcel.FileName;
+        }
+        private void ubPrintStats_Click(object sender, System.EventArgs e)
+        {
+            if (this.ugStats.Rows.Count != 0)
+            {
+                // The print grid must have at least four columns in band 0, or these indexers
+                // throw before any try block is entered.
+                ugPrint.DisplayLayout.Bands[0].Columns[0].Width = 220;
+                ugPrint.DisplayLayout.Bands[0].Columns[1].Width = 70;
+                ugPrint.DisplayLayout.Bands[0].Columns[2].Width = 160;
+                ugPrint.DisplayLayout.Bands[0].Columns[3].Width = 160;
+                this.ultraGridPrintDocument1.Grid = this.ugPrint;
+                this.ultraGridPrintDocument1.Header.TextCenter += "ΣΤΑΤΙΣΤΙΚΑ ΑΣΘΕΝΩΝ";
+                this.ultraGridPrintDocument1.Footer.TextLeft = "\n" + Program.FooterOnPrints;
+                this.ultraGridPrintDocument1.Footer.TextRight = "\n" + Program.USER_DOC_DATA_STRING;
+                // The print document replaces <#> with the page number and <##> with the page
+                // count.
+                this.ultraGridPrintDocument1.Footer.TextCenter = "Σελίδα <#> από <##>";
+
+                // A new preview dialog is built on each click, so the PrintSetup tool is added to
+                // a fresh toolbar every time instead of again under an existing key.
+                ultraPrintPreviewDialog1 = new Infragistics.Win.Printing.UltraPrintPreviewDialog();
+                ButtonTool PrintSetupButton = new ButtonTool("PrintSetup");
+                PrintSetupButton.SharedProps.Caption = "Ρυθμίσεις εκτύπωσεις...";
+
+                try
+                {
+                    this.ultraPrintPreviewDialog1.ToolbarsManager.Tools.Add(PrintSetupButton);
+
+                    // insert our tool into the built in File drop down menu
+                    PopupMenuTool PrintPopup = (PopupMenuTool)this.ultraPrintPreviewDialog1.ToolbarsManager.Tools["File"];
+                    // Position 2 is counted within the built-in File menu. If the tool setup
+                    // fails, the error is shown and the preview still opens without the extra menu
+                    // item.
+                    PrintPopup.Tools.InsertTool(2, "PrintSetup");
+
+                    // hook up the tool's click event
+                    PrintSetupButton.ToolClick += new ToolClickEventHandler(OnPrintSetupClick);
+                }
+                catch (System.Exception ex)
+                {
+                    MessageBoxError msgError = new MessageBoxError();
+                    msgError.Text = Program.CompanyName;
+                    msgError.ultraLabelMessage.Text = "ΣΦΑΛΜΑ: " + ex.Message;
+                    msgError.ShowDialog();
+                }
+                // OnPrintSetupClick reads its settings from this Document, so it must be assigned
+                // before ShowDialog lets the user reach that menu item.
+                this.ultraPrintPreviewDialog1.Document = ultraGridPrintDocument1;
+                this.ultraPrintPreviewDialog1.ShowDialog();
+                // Returning here keeps the "no report" message below from showing after a preview.
+                return;
+            }
+            MessageBoxError msg = new MessageBoxError();
+            msg.Text = Program.CompanyName;
+            msg.ultraLabelMessage.Text = "Δεν έχετε δημιουργήσει καμια αναφορά στατιστικών!"; 
+            msg.ShowDialog();
+        }
+
+
+
+        /// <summary>
+        /// Each loader clears its own tree first, so calling this again rebuilds the filters
+        /// without duplicating nodes. Every loader needs dsFilters filled beforehand.
+        /// </summary>
+        private void LoadFilters()
+        {
+            LoadTameia();
+            LoadProfessions();
+            LoadSmokerHow();
+            LoadAlloiParagontesKindynou();
+            LoadValvidopatheies();
+            LoadArrythmiologikoIstoriko();
+            LoadSiggenisKardiopatheies();
+            LoadKardiakiesAneparkeies();
+            LoadFarmaka();
+        }
+
+        private void LoadFarmaka()
+        {
+            utFarmaka.Nodes.Clear();
+            try
+            {
+                this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
+
+                utFarmaka.Nodes.Clear();
+                List<string> NamesList = new List<string>();
+               
+                // nodeIndex matches the position of the category just added only because the tree
+                // was cleared and categories are appended in table order.
+                int nodeIndex = 0, subNodeIndex = 0;
+
+                
+                // The whole farmaka table is scanned once per category, so the cost grows with
+                // categories times medicines.
+                foreach (DataRow row in dsFilters.Tables["categories"].Rows)
+                {
+                    
+                    NamesList.Clear();
+                    int id = (Int32)row["ID"];
+
+                    foreach (DataRow row2 in dsFilters.Tables["farmaka"].Rows)
+                    {
+                        int categoryid=(int)row2["CategoryID"];
+                        // A name repeated within one category produces a single child node.
+                        if (categoryid == id && !NamesList.Contains((string)row2["Name"]))
+                        {
+                            NamesList.Add((string)row2["Name"]);
+                        }
+                    }
+
+                    // List.Sort uses the current culture's string comparison, so the Greek names
+                    // follow that culture's order.
+                    NamesList.Sort();
+                    // The category ID is the node key, so two category rows with the same ID
+                    // collide on Add and fall into the catch below.
+                    utFarmaka.Nodes.Add(((Int32)row["ID"]).ToString(), (string)row["EntryName"]);
+                    utFarmaka.Nodes[nodeIndex].Override.NodeAppearance.Image = RalroFen.Properties.Resources.GroupOfTablets16;
+                    foreach (string name in NamesList)
+                    {
+                        // Children get no key, so the same medicine name under different
+                        // categories cannot collide.
+                        utFarmaka.Nodes[nodeIndex].Nodes.Add(null,name);
+                        utFarmaka.Nodes[nodeIndex].Nodes[subNodeIndex].Override.NodeAppearance.Image = RalroFen.Properties.Resources.Tablet16;
+
+                        subNodeIndex++;
+                    }
+
+                    nodeIndex++;
+                    subNodeIndex = 0;
+                }
+                this.Cursor = System.Windows.Forms.Cursors.Default;
+            }
+            catch (Exception ex)
+            {
+                // A null ID, CategoryID or name makes the casts throw. Catching here restores the
+                // cursor and leaves the tree only partly filled.
+                this.Cursor = System.Windows.Forms.Cursors.Default;
+                MessageBoxError msgError = new MessageBoxError();
+                msgError.Text = Program.CompanyName;
+                msgError.ultraLabelMessage.Text = "ΣΦΑΛΜΑ: " + ex.Message;
+                msgError.ShowDialog();
+            }
+        }
+
+        private void LoadTameia()
+        {
+
+            utTameia.Nodes.Clear();
+            // Fund nodes are keyed by their positive ID.
+            foreach (DataRow row in dsFilters.Tables["tameia"].Rows)
+            {
+                utTameia.Nodes.Add(((Int32)row["ID"]).ToString(), (string)row["ArxikaTameiou"]);
+            }
+
+            foreach (DataRow row in dsFilters.Tables["entries"].Rows)
+            {
+                // The casts here have no try block. A null ID, EntryType or name throws back to
+                // the caller, unlike LoadFarmaka.
+                if ((int)row["EntryType"] == 8)
+                {
+                    // Lottery: negating the ID keeps these entry-based nodes in a key space apart
+                    // from the fund nodes added above, so the sign of a key tells which table it
+                    // came from. Only these nodes start checked; fund nodes keep the default
+                    // state.
+                    utTameia.Nodes.Add(((-(Int32)row["ID"])).ToString(), (string)row["EntryName"]);
+                    utTameia.Nodes[((-(Int32)row["ID"])).ToString()].CheckedState = CheckState.Checked;
+                }
+            }
+        }
+
+        private void LoadProfessions()
+        {
+
+            utProfessions.Nodes.Clear();
+            
+            foreach (DataRow row in dsFilters.Tables["entries"].Rows)
+            {
+                if ((int)row["EntryType"] == 23)
+                {
+                    utProfessions.Nodes.Add(((Int32)row["ID"]).ToString(), (string)row["EntryName"]);
+                    // Each node is fetched again by its key right after Add so that every entry of
+                    // this type starts checked.
+                    utProfessions.Nodes[((Int32)row["ID"]).ToString()].CheckedState = CheckState.Checked;
+                }
+            }
+        }
+
+        private void LoadSmokerHow()
+        {
+
+
+            utSmokerHow.Nodes.Clear();
+
+            foreach (DataRow row in dsFilters.Tables["entries"].Rows)
+            {
+                if ((int)row["EntryType"] == 0)
+                {
+                    utSmokerHow.Nodes.Add(((Int32)row["ID"]).ToString(), (string)row["EntryName"]);
+                    utSmokerHow.Nodes[((Int32)row["ID"]).ToString()].CheckedState = CheckState.Checked;
+                }
+            }
+        }
+
+        private void LoadAlloiParagontesKindynou()
+        {
+
+            utTyposAlloiParagontes.Nodes.Clear();
+
+            foreach (DataRow row in dsFilters.Tables["entries"].Rows)
+            {
+                if ((int)row["EntryType"] == 1)
+                {
+                    utTyposAlloiParagontes.Nodes.Add(((Int32)row["ID"]).ToString(), (string)row["EntryName"]);
+                    utTyposAlloiParagontes.Nodes[((Int32)row["ID"]).ToString()].CheckedState = CheckState.Checked;
+                }
+            }
+        }
+        private void LoadKardiakiesAneparkeies()
+        {
+
+
+            utTyposKardiakeis.Nodes.Clear();
+
+            foreach (DataRow row in dsFilters.Tables["entries"].Rows)
+            {
+                if ((int)row["EntryType"] == 3)
+                {
+                    utTyposKardiakeis.Nodes.Add(((Int32)row["ID"]).ToString(), (string)row["EntryName"]);
+                    utTyposKardiakeis.Nodes[((Int32)row["ID"]).ToString()].CheckedState = CheckState.Checked;
+                }
+            }
+        }
+
+        private void LoadValvidopatheies()
+        {
+
+
+            utEidosValvidopatheias.Nodes.Clear();
+            foreach (DataRow row in dsFilters.Tables["entries"].Rows)
+            {
+                if ((int)row["EntryType"] == 4)
+                {
+                    utEidosValvidopatheias.Nodes.Add(((Int32)row["ID"]).ToString(), (string)row["EntryName"]);
+                    utEidosValvidopatheias.Nodes[((Int32)row["ID"]).ToString()].CheckedState = CheckState.Checked;
+                }
+            }
+        }
+
+        private void LoadArrythmiologikoIstoriko()
+        {
+
+            utEidosArrythmiologikou.Nodes.Clear();
+            foreach (DataRow row in dsFilters.Tables["entries"].Rows)
+            {
+                if ((int)row["EntryType"] == 5)
+                {
+                    utEidosArrythmiologikou.Nodes.Add(((Int32)row["ID"]).ToString(), (string)row["EntryName"]);
+                    utEidosArrythmiologikou.Nodes[((Int32)row["ID"]).ToString()].CheckedState = CheckState.Checked;
+                }
+            }
+        }
+        private void LoadSiggenisKardiopatheies()
+        {
+
+            utTyposSiggenis.Nodes.Clear();
+            foreach (DataRow row in dsFilters.Tables["entries"].Rows)
+            {
+                if ((int)row["EntryType"] == 9)
+                {
+                    utTyposSiggenis.Nodes.Add(((Int32)row["ID"]).ToString(), (string)row["EntryName"]);
+                    utTyposSiggenis.Nodes[((Int32)row["ID"]).ToString()].CheckedState = CheckState.Checked;
+                }
+            }
+        }
+    }
+}
