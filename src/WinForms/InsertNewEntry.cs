@@ -64,7 +64,7 @@ namespace RalroFen.WinForms
         SqlCeDataAdapter sqlCeda = new SqlCeDataAdapter();
         SqlCeCommandBuilder sqlCecb = new SqlCeCommandBuilder();
         OleDbDataAdapter oleda = new OleDbDataAdapter();
-        OleDbCommandBuilder olecb = new OleDbCommandBuilder();
+        OleDbCommandBuilder olecb;
 
         public InsertNewEntry()
         {

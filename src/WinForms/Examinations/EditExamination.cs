@@ -36,7 +36,7 @@ namespace RalroFen.WinForms.Examinations
 		private SqlCeCommandBuilder sqlCecb = new SqlCeCommandBuilder();
 
 		private OleDbDataAdapter oleda = new OleDbDataAdapter();
-		private OleDbCommandBuilder olecb = new OleDbCommandBuilder();
+		private OleDbCommandBuilder olecb;
 
 		private SqlDataAdapter sqldaapps = new SqlDataAdapter();
 		private SqlCommandBuilder sqlcbapps = new SqlCommandBuilder();
@@ -45,7 +45,7 @@ namespace RalroFen.WinForms.Examinations
 		private SqlCeCommandBuilder sqlCecbapps = new SqlCeCommandBuilder();
 
 		private OleDbDataAdapter oledaapps = new OleDbDataAdapter();
-		private OleDbCommandBuilder olecbapps = new OleDbCommandBuilder();
+		private OleDbCommandBuilder olecbapps;
 
 		public EditExamination()
 		{

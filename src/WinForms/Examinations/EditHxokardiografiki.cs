@@ -37,7 +37,7 @@ namespace RalroFen.WinForms.Examinations
 
         //examinations objects
         System.Data.OleDb.OleDbDataAdapter oledaExaminations = new System.Data.OleDb.OleDbDataAdapter();
-        System.Data.OleDb.OleDbCommandBuilder olecbExaminations = new System.Data.OleDb.OleDbCommandBuilder();
+        System.Data.OleDb.OleDbCommandBuilder olecbExaminations;
         System.Data.SqlClient.SqlDataAdapter sqldaExaminations = new System.Data.SqlClient.SqlDataAdapter();
         System.Data.SqlClient.SqlCommandBuilder sqlcbExaminations = new System.Data.SqlClient.SqlCommandBuilder();
         System.Data.SqlServerCe.SqlCeDataAdapter sqlCedaExaminations = new System.Data.SqlServerCe.SqlCeDataAdapter();
@@ -45,7 +45,7 @@ namespace RalroFen.WinForms.Examinations
 
         //extra values objects
         System.Data.OleDb.OleDbDataAdapter oledaExtraValues = new System.Data.OleDb.OleDbDataAdapter();
-        System.Data.OleDb.OleDbCommandBuilder olecbExtraValues = new System.Data.OleDb.OleDbCommandBuilder();
+        System.Data.OleDb.OleDbCommandBuilder olecbExtraValues;
         System.Data.SqlClient.SqlDataAdapter sqldaExtraValues = new System.Data.SqlClient.SqlDataAdapter();
         System.Data.SqlClient.SqlCommandBuilder sqlcbExtraValues = new System.Data.SqlClient.SqlCommandBuilder();
         System.Data.SqlServerCe.SqlCeDataAdapter sqlCedaExtraValues = new System.Data.SqlServerCe.SqlCeDataAdapter();
