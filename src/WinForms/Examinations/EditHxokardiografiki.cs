@@ -18,6 +18,7 @@ namespace RalroFen.WinForms.Examinations
 
         public int selectedPatientID = -1;
         public int selectedExaminationID = -1;
+        bool inserted = false;
         List<UltraGrid> examGrids = new List<UltraGrid>();
         List<Program.HXOKARDIOGRAFIKH_CATEGORIES> examCategories = new List<Program.HXOKARDIOGRAFIKH_CATEGORIES>();
         private Program.EXAMINATIONS SEL_EXAMINATION = Program.EXAMINATIONS.HXOKARDIOGRAFIKES;
@@ -37,7 +38,7 @@ namespace RalroFen.WinForms.Examinations
 
         //examinations objects
         System.Data.OleDb.OleDbDataAdapter oledaExaminations = new System.Data.OleDb.OleDbDataAdapter();
-        System.Data.OleDb.OleDbCommandBuilder olecbExaminations = new System.Data.OleDb.OleDbCommandBuilder();
+        System.Data.OleDb.OleDbCommandBuilder olecbExaminations;
         System.Data.SqlClient.SqlDataAdapter sqldaExaminations = new System.Data.SqlClient.SqlDataAdapter();
         System.Data.SqlClient.SqlCommandBuilder sqlcbExaminations = new System.Data.SqlClient.SqlCommandBuilder();
         System.Data.SqlServerCe.SqlCeDataAdapter sqlCedaExaminations = new System.Data.SqlServerCe.SqlCeDataAdapter();
@@ -45,7 +46,7 @@ namespace RalroFen.WinForms.Examinations
 
         //extra values objects
         System.Data.OleDb.OleDbDataAdapter oledaExtraValues = new System.Data.OleDb.OleDbDataAdapter();
-        System.Data.OleDb.OleDbCommandBuilder olecbExtraValues = new System.Data.OleDb.OleDbCommandBuilder();
+        System.Data.OleDb.OleDbCommandBuilder olecbExtraValues;
         System.Data.SqlClient.SqlDataAdapter sqldaExtraValues = new System.Data.SqlClient.SqlDataAdapter();
         System.Data.SqlClient.SqlCommandBuilder sqlcbExtraValues = new System.Data.SqlClient.SqlCommandBuilder();
         System.Data.SqlServerCe.SqlCeDataAdapter sqlCedaExtraValues = new System.Data.SqlServerCe.SqlCeDataAdapter();
@@ -294,7 +295,7 @@ namespace RalroFen.WinForms.Examinations
                     Cursor = Cursors.Default;
                     Functions.ShowCustomMessageBox("Η ηχοκαρδιογραφική εξέταση έχει διαγραφεί από τα δεδομένα!");
                     // Setting inserted before closing presumably lets a closing handler skip its
-                    // unsaved-changes handling; the flag is not declared in the code shown here.
+                    // unsaved-changes handling.
                     inserted = true;
                     this.Close();
                 } 
@@ -501,6 +502,72 @@ namespace RalroFen.WinForms.Examinations
 
             #endregion
         } 
+        #endregion
+
+        #region Category Grid Methods
+        private void LoadAneparkeiesGrid() { LoadCategoryGrid(ugAneparkeies, Program.HXOKARDIOGRAFIKH_CATEGORIES.ANEPARKEIES); }
+        private void LoadAortiGrid() { LoadCategoryGrid(ugAorti, Program.HXOKARDIOGRAFIKH_CATEGORIES.AORTH); }
+        private void LoadArKolposGrid() { LoadCategoryGrid(ugArKolpos, Program.HXOKARDIOGRAFIKH_CATEGORIES.AR_KOLPOS); }
+        private void LoadDexiaKoiliaGrid() { LoadCategoryGrid(ugDexiaKoilia, Program.HXOKARDIOGRAFIKH_CATEGORIES.DEXIA_KOILIA); }
+        private void LoadMetatopisiAGrid() { LoadCategoryGrid(ugMetatopisiA, Program.HXOKARDIOGRAFIKH_CATEGORIES.METATOPISH_KYMATOS_A); }
+        private void LoadMitroeidisGrid() { LoadCategoryGrid(ugMitroidis, Program.HXOKARDIOGRAFIKH_CATEGORIES.MITROEIDIS); }
+        private void LoadOlikiMetatopisiGrid() { LoadCategoryGrid(ugOliki, Program.HXOKARDIOGRAFIKH_CATEGORIES.OLIKH_METATOPISH); }
+        private void LoadOtherGrid() { LoadCategoryGrid(ugOther, Program.HXOKARDIOGRAFIKH_CATEGORIES.OTHER); }
+        private void LoadPneumonikesFlevesGrid() { LoadCategoryGrid(ugPneumonikesFleves, Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKES_FLEVES); }
+        private void LoadPneumonikiGrid() { LoadCategoryGrid(ugPneumoniki, Program.HXOKARDIOGRAFIKH_CATEGORIES.PNEYMONIKH); }
+        private void LoadTdiMKDLVGrid() { LoadCategoryGrid(ugTDIMKDLV, Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_MKD_LV); }
+        private void LoadTdiOpisthiouLVGrid() { LoadCategoryGrid(ugTDIOpisthiouLV, Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_OPISTHIOY_LV); }
+        private void LoadTdiPlagiouRVGrid() { LoadCategoryGrid(ugTDIPlagiouRV, Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_RV); }
+        private void LoadTdiPlagouLVGrid() { LoadCategoryGrid(ugTDIPlagiouLV, Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PLAGIOU_LV); }
+        private void LoadTdiProsthiouLVGrid() { LoadCategoryGrid(ugTDIProsthiouLV, Program.HXOKARDIOGRAFIKH_CATEGORIES.TDI_PROSTHIOY_LV); }
+        private void LoadTrigloxinaGrid() { LoadCategoryGrid(ugTriglixina, Program.HXOKARDIOGRAFIKH_CATEGORIES.TRIGLOXINA); }
+        private void LoadUser1Grid() { LoadCategoryGrid(ugUser1, Program.HXOKARDIOGRAFIKH_CATEGORIES.USER1); }
+        private void LoadUser2Grid() { LoadCategoryGrid(ugUser2, Program.HXOKARDIOGRAFIKH_CATEGORIES.USER2); }
+        private void LoadUser3Grid() { LoadCategoryGrid(ugUser3, Program.HXOKARDIOGRAFIKH_CATEGORIES.USER3); }
+
+        /// <summary>
+        /// Builds a category's grid as LoadMmodeGrid builds the M-mode one: default fields, then
+        /// extra fields, each group in FieldOrder; fields not shown stay in the table as hidden rows.
+        /// </summary>
+        private void LoadCategoryGrid(UltraGrid grid, Program.HXOKARDIOGRAFIKH_CATEGORIES category)
+        {
+            List<int> hideIndexes = new List<int>();
+            DataTable dt = new DataTable();
+            dt.Columns.Add(new DataColumn("Type", typeof(bool)));
+            dt.Columns.Add(new DataColumn("ID", typeof(string)));
+            dt.Columns.Add(new DataColumn("Στοιχεία", typeof(string)));
+            dt.Columns.Add(new DataColumn("Τιμές", typeof(string)));
+            dt.Columns.Add(new DataColumn("Χρώμα", typeof(int)));
+
+            foreach (bool isDefault in new[] { true, false })
+            {
+                foreach (DataRow r in ds.Tables[isDefault ? "defaultFields" : "extraFields"].Rows)
+                {
+                    if ((int)r["FieldCategory"] != (int)category)
+                        continue;
+                    string label = (string)r[isDefault ? "FieldClientName" : "FieldName"];
+                    if (Properties.Settings.Default.AddFisiologikes && (string)r["FisiologikiTimi"] != "")
+                        label += " (" + (string)r["FisiologikiTimi"] + ")";
+                    if (!(bool)r["ShowField"])
+                        hideIndexes.Add(dt.Rows.Count);
+                    dt.Rows.Add(isDefault, isDefault ? (string)r["FieldName"] : ((int)r["ID"]).ToString(), label, "", 0);
+                }
+            }
+
+            dt.Columns[0].ReadOnly = true;
+            dt.Columns[1].ReadOnly = true;
+            dt.Columns[2].ReadOnly = true;
+            grid.DataSource = dt;
+            grid.DisplayLayout.Bands[0].Columns[2].CellAppearance.TextHAlign = Infragistics.Win.HAlign.Right;
+            grid.DisplayLayout.Bands[0].Columns[0].Hidden = true;
+            grid.DisplayLayout.Bands[0].Columns[1].Hidden = true;
+            grid.DisplayLayout.Bands[0].Columns[2].Width = 140;
+            grid.DisplayLayout.Bands[0].Columns[3].Width = 180;
+            foreach (int i in hideIndexes)
+            {
+                grid.Rows[i].Hidden = true;
+            }
+        }
         #endregion
         #endregion
     }
