@@ -9,25 +9,12 @@ using System.Drawing.Drawing2D;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTree;
-using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.UltraWinToolbars;
-using Infragistics.UltraChart.Data;
-using Infragistics.UltraChart.Core.Primitives;
-using Infragistics.UltraChart.Core.Layers;
 using Infragistics.UltraChart.Shared.Events;
 using Infragistics.UltraChart.Shared.Styles;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting; 
-using WIA;
 using RalroFen.Classes;
-using RalroFen.OtherForms;
-using RalroFen.Reports.Generic;
-using RalroFen.InnIntegration;
-using RalroFen.Class_Upload_Captures;
 namespace RalroFen.WinForms.InnStatistics
 {
     /// <summary>
@@ -462,7 +449,7 @@ namespace RalroFen.WinForms.InnStatistics
                     case Program.SIMPLE_PATIENT_STATISTICS.BY_NEFRIKH_NOSOS:
 
                         sis.Y_AxisIsFromEntries = false;
-                        sis.X_AxisDataField = "LAI_NefrikiAnepatkeia";
+                        sis.X_AxisDataField = "LAI_NefrikiNosos";
                         sis.X_AxisDataType = Program.DATA_TYPE.BOOL;
                         sis.Y_AxisName = "Ύπαρξη νεφρικής νόσου";
                         sis.X_AxisName = "Ασθενείς";

@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinGrid;
 using System.Drawing;
-using Infragistics.Win.UltraWinDataSource;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinChart;
 using System.Drawing.Printing;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
-using DevExpress.XtraReports.UI;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinChart;
 using Infragistics.Win.UltraWinEditors;
@@ -10,11 +9,8 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinTree;
-using RalroFen.WinForms.Statistics;
-using RalroFen.Reports;
 using System.Xml.Serialization;
 
-using RalroFen.WinForms.Components;
 
 namespace RalroFen.WinForms.InnStatistics
 {

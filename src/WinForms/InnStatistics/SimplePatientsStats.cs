@@ -7,7 +7,6 @@ using Microsoft.Win32;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
-using Infragistics.UltraChart.Resources.Appearance;
 using Infragistics.UltraChart.Shared.Styles;
 
 namespace RalroFen.WinForms.InnStatistics
@@ -420,6 +419,11 @@ namespace RalroFen.WinForms.InnStatistics
 					sis.CreateColumnGraph(ultraChart1);					
 					break;													
 			}		
+		}
+
+		private void ubClose_Click(object sender, System.EventArgs e)
+		{
+			Close();
 		}
 }
 }
