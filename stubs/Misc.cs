@@ -74,7 +74,7 @@ namespace Infragistics.Win.Misc
             if (c.Parent != null) c.Parent.Controls.Remove(c);
             c.Visible = true;
             ToolStripDropDown drop = new ToolStripDropDown { Padding = Padding.Empty };
-            drop.Items.Add(new ToolStripControlHost(c) { AutoSize = false, Size = c.Size, Margin = Padding.Empty, Padding = Padding.Empty });
+            drop.Items.Add(new ToolStripControlHost(c) { AutoSize = false, Size = c.Size, Margin = Padding.Empty, Padding = Padding.Empty, Font = Font });
             drop.Show(this, new Point(0, Height));
         }
     }

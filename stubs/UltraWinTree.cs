@@ -99,7 +99,9 @@ namespace Infragistics.Win.UltraWinTree
                         if (n != this) n.CheckedState = CheckState.Unchecked;
                 state = value;
                 tree.Syncing = true;
-                View.Checked = value == CheckState.Checked;
+                // A part-ticked node shows a ticked box in grey text.
+                View.Checked = value != CheckState.Unchecked;
+                View.ForeColor = value == CheckState.Indeterminate ? System.Drawing.SystemColors.GrayText : System.Drawing.Color.Empty;
                 tree.Syncing = false;
                 tree.RaiseAfterCheck(this);
             }

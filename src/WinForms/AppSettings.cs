@@ -33,8 +33,8 @@ namespace RalroFen.WinForms
 
         OleDbDataAdapter oleda = new OleDbDataAdapter();
         OleDbDataAdapter oledaDefaultFields = new OleDbDataAdapter();
-        OleDbCommandBuilder olecb = new OleDbCommandBuilder();
-        OleDbCommandBuilder olecbDefaultFields = new OleDbCommandBuilder();
+        OleDbCommandBuilder olecb;
+        OleDbCommandBuilder olecbDefaultFields;
 		
 		/// <summary>
 		/// Adapters and builders start unconfigured and must be wired before loading or saving.

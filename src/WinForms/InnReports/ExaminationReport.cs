@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Infragistics.Documents.Report;
-using Infragistics.Documents.Report.Graphics;
-using Infragistics.Documents.Report.Text;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -10,6 +10,28 @@ namespace RalroFen.WinForms.InnStatistics
 	public partial class PatientFarmakaStats : System.Windows.Forms.Form
 	{
 		/// <summary>
+		/// The filter tree of the drop-down opened most recently.
+		/// </summary>
+		private UltraTree activeFilterTree;
+
+		public PatientFarmakaStats()
+		{
+			InitializeComponent();
+		}
+
+		/// <summary>
+		/// Fills the filter trees from the same tables, with the same keys and first ticks, as
+		/// SimplePatientsStats fills its own.
+		/// </summary>
+		private void PatientFarmakaStats_Load(object sender, System.EventArgs e)
+		{
+			new StatsFilterTrees { form = this, utTameia = utTameia, utProfessions = utProfessions,
+				utSmokerHow = utSmokerHow, utTyposAlloiParagontes = utTyposAlloiParagontes, utTyposKardiakeis = utTyposKardiakeis,
+				utEidosValvidopatheias = utEidosValvidopatheias, utEidosArrythmiologikou = utEidosArrythmiologikou,
+				utTyposSiggenis = utTyposSiggenis, utFarmaka = utFarmaka }.Load();
+		}
+
+		/// <summary>
 		/// Each CheckedChanged handler below follows one rule. A filter's control is enabled
 		/// exactly while its tick box is ticked, so an unticked filter cannot be edited.
 		/// </summary>

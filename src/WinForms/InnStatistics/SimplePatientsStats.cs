@@ -156,14 +156,6 @@ namespace RalroFen.WinForms.InnStatistics
         /// tameia, categories, farmaka and agoges.
         /// </summary>
         DataSet dsFilters = new DataSet();
-        /// <summary>
-        /// There is one adapter per database back end. Only the adapter matching
-        /// Program.ApplicationIsOnSQL and Program.ApplicationIsOnCESQL is used, and Load replaces
-        /// it with a new adapter for each query.
-        /// </summary>
-        OleDbDataAdapter oledaFilters = new OleDbDataAdapter();
-        SqlDataAdapter sqldaFilters = new SqlDataAdapter();
-        SqlCeDataAdapter sqlCedaFilters = new SqlCeDataAdapter();
         DataSet ds = new DataSet();
         OleDbDataAdapter oleda = new OleDbDataAdapter();
         SqlDataAdapter sqlda = new SqlDataAdapter();
@@ -206,8 +198,8 @@ namespace RalroFen.WinForms.InnStatistics
 		}
 
 		/// <summary>
-		/// Sets up the statistic list, then fills dsFilters from whichever back end the application
-		/// runs on. LoadFilters runs last, so all five tables are already filled when it starts.
+		/// Sets up the statistic list, then fills dsFilters and the filter trees through
+		/// StatsFilterTrees.
 		/// </summary>
 		private void SimplePatientsStats_Load(object sender, System.EventArgs e)
 		{
@@ -227,66 +219,10 @@ namespace RalroFen.WinForms.InnStatistics
 				utTypeOfStatistics.Nodes.Add(i.ToString(), Program.SimplePatientStatisticsStrings[i]);			
 			}
 
-			// ApplicationIsOnSQL false selects OleDb. ApplicationIsOnSQL true with
-			// ApplicationIsOnCESQL false selects SqlClient, and both true selects SQL Server
-			// Compact. The three branches must fill the same five table names with the same
-			// queries, so a change in one belongs in all three.
-			if (! Program.ApplicationIsOnSQL)
-			{
-				// DataAdapter.Fill opens a closed connection and closes it again afterwards, so no
-				// explicit Open is needed here.
-				oledaFilters = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name + " order by EntryName", Program.oleConn);
-				oledaFilters.Fill(dsFilters, "entries");
-				oledaFilters = new OleDbDataAdapter("select * from " + Program.TameiaTable_Name, Program.oleConn);
-				oledaFilters.Fill(dsFilters, "tameia");						
-				// Only rows whose EntryType equals the integer value of
-				// SimpleEpimerisEntryTypes.Keywords go into "categories".
-				oledaFilters = new OleDbDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)SimpleEpimerisEntryTypes.Keywords).ToString() + " order by EntryName", Program.oleConn);
-				oledaFilters.Fill(dsFilters, "categories");						
-				
-				// Entries, categories and farmaka come back sorted by name. Tameia and agoges have
-				// no ORDER BY, so their row order is whatever the database returns.
-				oledaFilters = new OleDbDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.oleConn);
-				oledaFilters.Fill(dsFilters, "farmaka");
-				oledaFilters = new OleDbDataAdapter("select * from " + Program.FarmakeutikesAgogesTable_Name, Program.oleConn);
-				oledaFilters.Fill(dsFilters, "agoges");				
-			}
-			
-			else 
-			
-				if (! Program.ApplicationIsOnCESQL)
-			{
-				// Same five fills as the OleDb branch, through Program.sqlConn.
-				sqldaFilters = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name + " order by EntryName", Program.sqlConn);
-				sqldaFilters.Fill(dsFilters, "entries");
-				sqldaFilters = new SqlDataAdapter("select * from " + Program.TameiaTable_Name, Program.sqlConn);
-				sqldaFilters.Fill(dsFilters, "tameia");						
-				sqldaFilters = new SqlDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)SimpleEpimerisEntryTypes.Keywords).ToString() + " order by EntryName", Program.sqlConn);
-				sqldaFilters.Fill(dsFilters, "categories");						
-				
-				sqldaFilters = new SqlDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.sqlConn);
-				sqldaFilters.Fill(dsFilters, "farmaka");
-				sqldaFilters = new SqlDataAdapter("select * from " + Program.FarmakeutikesAgogesTable_Name, Program.sqlConn);
-				sqldaFilters.Fill(dsFilters, "agoges");				
-			}
-			
-			else
-			{
-				// Same five fills again, through Program.sqlCeConn.
-				sqlCedaFilters = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name + " order by EntryName", Program.sqlCeConn);
-				sqlCedaFilters.Fill(dsFilters, "entries");
-				sqlCedaFilters = new SqlCeDataAdapter("select * from " + Program.TameiaTable_Name, Program.sqlCeConn);
-				sqlCedaFilters.Fill(dsFilters, "tameia");						
-				sqlCedaFilters = new SqlCeDataAdapter("select * from " + Program.EntryLists2Table_Name + " where EntryType=" + ((int)SimpleEpimerisEntryTypes.Keywords).ToString() + " order by EntryName", Program.sqlCeConn);
-				sqlCedaFilters.Fill(dsFilters, "categories");						
-				
-				sqlCedaFilters = new SqlCeDataAdapter("select * from " + Program.FarmakaTable_Name + " order by Name", Program.sqlCeConn);
-				sqlCedaFilters.Fill(dsFilters, "farmaka");
-				sqlCedaFilters = new SqlCeDataAdapter("select * from " + Program.FarmakeutikesAgogesTable_Name, Program.sqlCeConn);
-				sqlCedaFilters.Fill(dsFilters, "agoges");				
-			}
-			
-			LoadFilters();
+			new StatsFilterTrees { form = this, dsFilters = dsFilters, utTameia = utTameia, utProfessions = utProfessions,
+				utSmokerHow = utSmokerHow, utTyposAlloiParagontes = utTyposAlloiParagontes, utTyposKardiakeis = utTyposKardiakeis,
+				utEidosValvidopatheias = utEidosValvidopatheias, utEidosArrythmiologikou = utEidosArrythmiologikou,
+				utTyposSiggenis = utTyposSiggenis, utFarmaka = utFarmaka }.Load();
 		}
 
 		/// <summary>
