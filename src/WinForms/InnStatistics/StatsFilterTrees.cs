@@ -28,6 +28,7 @@ namespace RalroFen.WinForms.InnStatistics
         OleDbDataAdapter oledaFilters = new OleDbDataAdapter();
         SqlDataAdapter sqldaFilters = new SqlDataAdapter();
         SqlCeDataAdapter sqlCedaFilters = new SqlCeDataAdapter();
+        /// <summary>LoadFarmaka's wait cursor shows on the window.</summary>
         Cursor Cursor { set { form.Cursor = value; } }
 
         /// <summary>
