@@ -89,7 +89,8 @@ namespace RalroFen
 
         public enum TYPE_OF_SIGN
         {
-            MINUS = 0
+            MINUS = 0,
+            PLUS = 1
         }
 
         /// <summary>Pick-list categories of the entry lists table; EntryListsTypes holds their captions.</summary>
@@ -97,7 +98,15 @@ namespace RalroFen
         {
             AITIES_PROSELEUSIS = 2,
             GENIKH_EMFANISH = 6,
-            POIOTHTA_ARTHRIAKOY_SFIGMOY = 7
+            POIOTHTA_ARTHRIAKOY_SFIGMOY = 7,
+            DERMA_AKRA_OIDIMATA = 10,
+            ANAPNEUSTIKO = 11,
+            HLEKTROKARDIOGRAFIMA = 12,
+            AKTINOGRAFIA_THWRAKOS = 13,
+            AAI = 14,
+            DIAGNWSEIS = 15,
+            WRH24_RYTHMOS = 33,
+            WRH24_EYRHMATA = 34
         }
 
         /// <summary>Stock text categories of the records table; RecordsTypes holds their captions.</summary>

@@ -15,7 +15,14 @@ CREATE TABLE Examinations (ID INTEGER PRIMARY KEY, PatientID int, ProselefsiDate
  AitiaProselefsisIDs nvarchar(4000), ParousaNososRemarks ntext, Ypsos int, Varos float, BMI float, WHR float,
  GenikiEmfanisiIDs nvarchar(4000), GenikiEmfanisiRemarks ntext, SwmatometrikaRemarks ntext,
  PeriferiaMesis float, PeriferiaIsxiou float, PDP_Trikefalos float, PDP_Dikefalos float, PDP_Omoplati float,
- PDP_AnwLagoniwn float, Lipos float, LiposPercentage float, AtipiMaza float);
+ PDP_AnwLagoniwn float, Lipos float, LiposPercentage float, AtipiMaza float,
+ ArtiriakosSfigmosIDs nvarchar(4000), ArtiriakosSfigmosRemarks ntext, Systoliki int, Diastoliki int, ArtiriakiPiesiRemarks ntext,
+ DermaAkraOidimaIDs nvarchar(4000), DermaAkraOidimaRemarks ntext, AnapneustikoIDs nvarchar(4000), AnapneustikoRemarks ntext,
+ KardiakiExetasiRemarks ntext, KoiliaRemarks ntext, HlektrokardiografimaIDs nvarchar(4000), HlektrokardiografimaRemarks ntext,
+ AktinografiaThwrakosIDs nvarchar(4000), AktinografiaThwrakosRemarks ntext, AAIIDs nvarchar(4000), AAIRemarks ntext,
+ HolterPieshsRemarks ntext, WRH24IDs nvarchar(4000), WRH24EyrhmataIDs nvarchar(4000), WRH24Remarks ntext,
+ DexiosKathetiriasmosRemarks ntext, SpirometrisiRemarks ntext, RadioRemarks ntext, OpsimaRemarks ntext,
+ DiagnosiIDs nvarchar(4000), DiagnosiRemarks ntext);
 
 CREATE TABLE ExetaseisAimatos (ID INTEGER PRIMARY KEY, PatientID int, ExetasiDate datetime);
 CREATE TABLE Stefaniografies (ID INTEGER PRIMARY KEY, PatientID int, StefDate datetime);

@@ -73,7 +73,7 @@ namespace Infragistics.Win.Misc
             Control c = popup.PopupControl;
             if (c.Parent != null) c.Parent.Controls.Remove(c);
             c.Visible = true;
-            ToolStripDropDown drop = new ToolStripDropDown { Padding = Padding.Empty };
+            ToolStripDropDown drop = new ToolStripDropDown { Padding = Padding.Empty, Font = c.Font };
             drop.Items.Add(new ToolStripControlHost(c) { AutoSize = false, Size = c.Size, Margin = Padding.Empty, Padding = Padding.Empty });
             drop.Show(this, new Point(0, Height));
         }

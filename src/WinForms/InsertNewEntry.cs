@@ -21,7 +21,7 @@ namespace RalroFen.WinForms
     {
         private System.ComponentModel.IContainer components;
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
-        private Infragistics.Win.UltraWinTree.UltraTree ultraTreeEntryType;
+        protected Infragistics.Win.UltraWinTree.UltraTree ultraTreeEntryType;
         private Infragistics.Win.Misc.UltraLabel ultraLabel2;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor ultraTextEditorNewEntryName;
         private Infragistics.Win.Misc.UltraButton ultraButtonInsert;
@@ -64,7 +64,7 @@ namespace RalroFen.WinForms
         SqlCeDataAdapter sqlCeda = new SqlCeDataAdapter();
         SqlCeCommandBuilder sqlCecb = new SqlCeCommandBuilder();
         OleDbDataAdapter oleda = new OleDbDataAdapter();
-        OleDbCommandBuilder olecb = new OleDbCommandBuilder();
+        OleDbCommandBuilder olecb;
 
         public InsertNewEntry()
         {

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
@@ -36,7 +37,7 @@ namespace RalroFen.WinForms.Examinations
 		private SqlCeCommandBuilder sqlCecb = new SqlCeCommandBuilder();
 
 		private OleDbDataAdapter oleda = new OleDbDataAdapter();
-		private OleDbCommandBuilder olecb = new OleDbCommandBuilder();
+		private OleDbCommandBuilder olecb;
 
 		private SqlDataAdapter sqldaapps = new SqlDataAdapter();
 		private SqlCommandBuilder sqlcbapps = new SqlCommandBuilder();
@@ -45,7 +46,7 @@ namespace RalroFen.WinForms.Examinations
 		private SqlCeCommandBuilder sqlCecbapps = new SqlCeCommandBuilder();
 
 		private OleDbDataAdapter oledaapps = new OleDbDataAdapter();
-		private OleDbCommandBuilder olecbapps = new OleDbCommandBuilder();
+		private OleDbCommandBuilder olecbapps;
 
 		public EditExamination()
 		{
@@ -623,6 +624,171 @@ namespace RalroFen.WinForms.Examinations
 					utAntikeimeniki_PoiotitaArtiriakouSfigmou.Nodes.Add(((int)r["ID"]).ToString(), r["EntryName"].ToString());
 				}
 			}
+		}
+
+		private void LoadArtiriakosSfigmosOfExamOnForm(DataRow row)
+		{
+			LoadTreeAndRemarksOfExam(row, "ArtiriakosSfigmos", utAntikeimeniki_PoiotitaArtiriakouSfigmou, uteArtiriakosSfigmosRemarks);
+		}
+
+		#endregion
+
+		#region Other Sections Functions
+
+		private DataRow examRow;
+
+		/// <summary>
+		/// Shows each position's sign in its picture box: a plus for PLUS, a minus otherwise.
+		/// </summary>
+		private void LoadThesis()
+		{
+			Program.TYPE_OF_SIGN[] types = { thesi1Type, thesi2Type, thesi3Type, thesi4Type, thesi5Type, thesi6Type, thesi7Type, thesi8Type, thesi9Type, thesi10Type, thesi11Type, thesi12Type };
+			PictureBox[] boxes = { pbThesi1, pbThesi2, pbThesi3, pbThesi4, pbThesi5, pbThesi6, pbThesi7, pbThesi8, pbThesi9, pbThesi10, pbThesi11, pbThesi12 };
+			for (int i = 0; i < boxes.Length; i++)
+			{
+				Bitmap b = new Bitmap(boxes[i].Width, boxes[i].Height);
+				using (Graphics g = Graphics.FromImage(b))
+					g.DrawString((i + 1) + (types[i] == Program.TYPE_OF_SIGN.PLUS ? "+" : "−"), Font, Brushes.Black, 2, 8);
+				boxes[i].Image = b;
+			}
+		}
+
+		/// <summary>
+		/// Fills a section's tree from the preloaded "entrylists" table with the entries of its
+		/// type, keyed by ID as the trees above.
+		/// </summary>
+		private void LoadEntryTree(Infragistics.Win.UltraWinTree.UltraTree tree, DataSet ds, Program.TYPE_OF_ENTRY_LISTS type)
+		{
+			tree.Nodes.Clear();
+			foreach (DataRow r in ds.Tables["entrylists"].Rows)
+			{
+				if ((Program.TYPE_OF_ENTRY_LISTS)r["EntryType"] == type)
+				{
+					tree.Nodes.Add(((int)r["ID"]).ToString(), r["EntryName"].ToString());
+				}
+			}
+		}
+
+		/// <summary>Ticks the section's stored IDs (column section + "IDs") and shows its remarks (section + "Remarks").</summary>
+		private void LoadTreeAndRemarksOfExam(DataRow row, string section, Infragistics.Win.UltraWinTree.UltraTree tree, Infragistics.Win.UltraWinEditors.UltraTextEditor remarks)
+		{
+			Functions.LoadIDStringOnTree(tree, (string)row[section + "IDs"]);
+			remarks.Text = (string)row[section + "Remarks"];
+		}
+
+		private void LoadArtiriakiPiesiOfExamOnForm(DataRow row)
+		{
+			uneSystoliki.Value = (int)row["Systoliki"];
+			uneDiastoliki.Value = (int)row["Diastoliki"];
+			uteArtiriakiPiesiRemarks.Text = (string)row["ArtiriakiPiesiRemarks"];
+		}
+
+		private void LoadDermaAkraOidimaControls(DataSet ds)
+		{
+			LoadEntryTree(utDermaAkraOidima, ds, Program.TYPE_OF_ENTRY_LISTS.DERMA_AKRA_OIDIMATA);
+		}
+
+		private void LoadDermaAkraOidimaOfExamOnForm(DataRow row)
+		{
+			LoadTreeAndRemarksOfExam(row, "DermaAkraOidima", utDermaAkraOidima, uteDermaAkraOidimaRemarks);
+		}
+
+		private void LoadAnapneustikoControls(DataSet ds)
+		{
+			LoadEntryTree(utAnapneustiko, ds, Program.TYPE_OF_ENTRY_LISTS.ANAPNEUSTIKO);
+		}
+
+		private void LoadAnapneustikoOfExamOnForm(DataRow row)
+		{
+			LoadTreeAndRemarksOfExam(row, "Anapneustiko", utAnapneustiko, uteAnapneustikoRemarks);
+		}
+
+		private void LoadKardiakiExetasiOfExamOnForm(DataRow row)
+		{
+			uteKardiakiExetasiRemarks.Text = (string)row["KardiakiExetasiRemarks"];
+		}
+
+		private void LoadKoiliaOfExamOnForm(DataRow row)
+		{
+			uteKoiliaRemarks.Text = (string)row["KoiliaRemarks"];
+		}
+
+		private void LoadHlektrokardiografimaControls(DataSet ds)
+		{
+			LoadEntryTree(utHlektrokardiografima, ds, Program.TYPE_OF_ENTRY_LISTS.HLEKTROKARDIOGRAFIMA);
+		}
+
+		private void LoadHlektrokardiografimaOfExamOnForm(DataRow row)
+		{
+			LoadTreeAndRemarksOfExam(row, "Hlektrokardiografima", utHlektrokardiografima, uteHlektrokardiografimaRemarks);
+		}
+
+		private void LoadAktinografiaThwrakosControls(DataSet ds)
+		{
+			LoadEntryTree(utAktinografiaThwrakos, ds, Program.TYPE_OF_ENTRY_LISTS.AKTINOGRAFIA_THWRAKOS);
+		}
+
+		private void LoadAktinografiaThwrakosOfExamOnForm(DataRow row)
+		{
+			LoadTreeAndRemarksOfExam(row, "AktinografiaThwrakos", utAktinografiaThwrakos, uteAktinografiaThwrakosRemarks);
+		}
+
+		private void LoadAAIControls(DataSet ds)
+		{
+			LoadEntryTree(utAAI, ds, Program.TYPE_OF_ENTRY_LISTS.AAI);
+		}
+
+		private void LoadAAIOfExamOnForm(DataRow row)
+		{
+			LoadTreeAndRemarksOfExam(row, "AAI", utAAI, uteAAIRemarks);
+		}
+
+		private void LoadHolterPieshsOfExamOnForm(DataRow row)
+		{
+			uteHolterPieshsRemarks.Text = (string)row["HolterPieshsRemarks"];
+		}
+
+		/// <summary>The 24-hour ECG has two trees: the rhythm (WRH24IDs) and the findings (WRH24EyrhmataIDs).</summary>
+		private void Load24WRHControls(DataSet ds)
+		{
+			LoadEntryTree(ut24WRH_Rythmos, ds, Program.TYPE_OF_ENTRY_LISTS.WRH24_RYTHMOS);
+			LoadEntryTree(ut24WRH_Eyrhmata, ds, Program.TYPE_OF_ENTRY_LISTS.WRH24_EYRHMATA);
+		}
+
+		private void Load24WRHOfExamOnForm(DataRow row)
+		{
+			LoadTreeAndRemarksOfExam(row, "WRH24", ut24WRH_Rythmos, ute24WRHRemarks);
+			Functions.LoadIDStringOnTree(ut24WRH_Eyrhmata, (string)row["WRH24EyrhmataIDs"]);
+		}
+
+		private void LoadDexiosKathetiriasmosOfExamOnForm(DataRow row)
+		{
+			uteDexiosKathetiriasmosRemarks.Text = (string)row["DexiosKathetiriasmosRemarks"];
+		}
+
+		private void LoadSpirometrisiOfExamOnForm(DataRow row)
+		{
+			uteSpirometrisiRemarks.Text = (string)row["SpirometrisiRemarks"];
+		}
+
+		private void LoadRadioOfExamOnForm(DataRow row)
+		{
+			uteRadioRemarks.Text = (string)row["RadioRemarks"];
+		}
+
+		private void LoadOpsimaOfExamOfForm(DataRow row)
+		{
+			uteOpsimaRemarks.Text = (string)row["OpsimaRemarks"];
+		}
+
+		private void LoadDiagnosiControls(DataSet ds)
+		{
+			LoadEntryTree(utDiagnosi, ds, Program.TYPE_OF_ENTRY_LISTS.DIAGNWSEIS);
+		}
+
+		private void LoadDiagnosiOfExamOnForm(DataRow row)
+		{
+			LoadTreeAndRemarksOfExam(row, "Diagnosi", utDiagnosi, uteDiagnosiRemarks);
 		}
 
 		#endregion
