@@ -13,11 +13,8 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Documents.Excel;
 
-using Microsoft.Reporting.WinForms;
 
-using DevExpress.XtraReports.UI;
 
 using System.Data.OleDb;
 using System.Data.SqlClient;

@@ -4,6 +4,7 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using System.IO;
+using System.Windows.Forms;
 
 namespace RalroFen
 {
@@ -53,6 +54,15 @@ namespace RalroFen
         public static string DefaultTable_Name = "DefaultFields";
         public static string ExtraFieldsTable_Name = "ExtraFields";
         public static string ExtraFieldValuesTable_Name = "ExtraFieldValues";
+
+        /// <summary>Opens the database file named in App.config (beside the program) and shows the main window.</summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            OpenDatabase(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["DatabaseFile"]));
+            Application.Run(new MainForm());
+        }
 
         /// <summary>
         /// Opens the configured database. On SQL Server Compact a missing file is created from
