@@ -13,6 +13,8 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTree;
 using RalroFen.WinForms;
+using RalroFen.WinForms.Examinations;
+using RalroFen.WinForms.InnStatistics;
 
 namespace RalroFen
 {
@@ -89,6 +91,23 @@ namespace RalroFen
             {
                 case "InsertNewEntry":
                     using (InsertNewEntry f = new InsertNewEntry()) f.ShowDialog(this);
+                    break;
+                case "EditExamination":
+                    if (Functions.CheckIfTreeHasCheckedNodes(utExaminations))
+                        using (EditExamination f = new EditExamination { selectedExaminationID = Functions.GetOptionNodeFromTree(utExaminations), selectedPatientID = spID }) f.ShowDialog(this);
+                    break;
+                case "EditHxokardiografiki":
+                    if (Functions.CheckIfTreeHasCheckedNodes(utHxokardiografikes))
+                        using (EditHxokardiografiki f = new EditHxokardiografiki { selectedExaminationID = Functions.GetOptionNodeFromTree(utHxokardiografikes), selectedPatientID = spID }) f.ShowDialog(this);
+                    break;
+                case "SimplePatientsStats":
+                    using (SimplePatientsStats f = new SimplePatientsStats()) f.ShowDialog(this);
+                    break;
+                case "PatientFarmakaStats":
+                    using (PatientFarmakaStats f = new PatientFarmakaStats()) f.ShowDialog(this);
+                    break;
+                case "AppSettings":
+                    using (AppSettings f = new AppSettings()) f.ShowDialog(this);
                     break;
             }
         }

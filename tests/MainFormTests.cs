@@ -202,6 +202,35 @@ namespace RalroFen.Tests
         }
 
         [Fact]
+        public void ToolsOpenTheirWindowsWithTheTickedRecord()
+        {
+            Settings.Default.RalroFenHas_HXO = true;
+            using (MainForm f = Open())
+            {
+                Click(f, "1");
+                Get<UltraTree>(f, "utExaminations").Nodes["11"].CheckedState = CheckState.Checked;
+                Get<UltraTree>(f, "utHxokardiografikes").Nodes["20"].CheckedState = CheckState.Checked;
+                UltraToolbarsManager m = Get<UltraToolbarsManager>(f, "ultraToolbarsManager1");
+                List<string> opened = new List<string>();
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += (s, e) =>
+                {
+                    Form d = Application.OpenForms.Cast<Form>().LastOrDefault(x => x != f);
+                    if (d == null) return;
+                    FieldInfo id = d.GetType().GetField("selectedExaminationID");
+                    opened.Add(d.GetType().Name + (id == null ? "" : id.GetValue(d).ToString()));
+                    d.Close();
+                };
+                t.Start();
+                foreach (string key in new[] { "InsertNewEntry", "EditExamination", "EditHxokardiografiki", "SimplePatientsStats", "PatientFarmakaStats", "AppSettings" })
+                    f.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().Single(i => i.Text == m.Tools[key].SharedProps.Caption).PerformClick();
+                t.Stop();
+                Assert.Equal(new[] { "InsertNewEntry", "EditExamination11", "EditHxokardiografiki20", "SimplePatientsStats", "PatientFarmakaStats", "AppSettings" },
+                    opened.Where(n => n != "MessageBoxError"));
+            }
+        }
+
+        [Fact]
         public void ADatabaseErrorShowsTheMessageAndResetsTheCursor()
         {
             using (MainForm f = Open())
