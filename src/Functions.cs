@@ -97,6 +97,16 @@ namespace RalroFen
             e.Cancel = true;
         }
 
+        /// <summary>Whole years from the birth date to today; -1 when there is none.</summary>
+        public static int GetAge(object birthDate)
+        {
+            if (birthDate == DBNull.Value)
+                return -1;
+            DateTime born = (DateTime)birthDate;
+            int age = DateTime.Today.Year - born.Year;
+            return born.Date > DateTime.Today.AddYears(-age) ? age - 1 : age;
+        }
+
         /// <summary>Body mass index: weight in kg over the square of the height in metres.</summary>
         public static double CalculateBMI(int heightCm, double weightKg)
         {

@@ -332,13 +332,9 @@ namespace RalroFen
         {
             DataTable lines = NewLines("Σύνοψη", "Τιμή");
             lines.Rows.Add("Ασθενής", drPatient["LastName"] + " " + drPatient["FirstName"]);
-            if (drPatient["BirthDate"] is DateTime)
-            {
-                DateTime birth = (DateTime)drPatient["BirthDate"];
-                int age = DateTime.Today.Year - birth.Year;
-                if (birth.AddYears(age) > DateTime.Today) age--;
+            int age = Functions.GetAge(drPatient["BirthDate"]);
+            if (age != -1)
                 lines.Rows.Add("Ηλικία", age);
-            }
             // The trees' nodes, like the grid's rows, are in date order: the last one is the latest.
             foreach (UltraTab tab in utbMain.Tabs)
             {

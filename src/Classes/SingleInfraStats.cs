@@ -102,7 +102,7 @@ namespace RalroFen.Classes
         List<int> Values(object field)
         {
             if (X_AxisDataType == Program.DATA_TYPE.AGE)
-                return new List<int> { Age(field) };
+                return new List<int> { Functions.GetAge(field) };
             if (field == DBNull.Value)
                 return new List<int>();
             if (X_AxisDataType == Program.DATA_TYPE.ID_STRING)
@@ -133,16 +133,6 @@ namespace RalroFen.Classes
             return row == null ? id.ToString() : (string)row[field];
         }
 
-        /// <summary>Whole years from the birth date to today; -1 when there is none.</summary>
-        static int Age(object birthDate)
-        {
-            if (birthDate == DBNull.Value)
-                return -1;
-            DateTime born = (DateTime)birthDate;
-            int age = DateTime.Today.Year - born.Year;
-            return born.Date > DateTime.Today.AddYears(-age) ? age - 1 : age;
-        }
-
         bool Passes(DataRow row)
         {
             for (int i = 0; i < FiltersDataFields.Count; i++)
@@ -152,7 +142,7 @@ namespace RalroFen.Classes
                 switch (FiltersDataType[i])
                 {
                     case Program.DATA_TYPE.AGE:
-                        int age = Age(value);
+                        int age = Functions.GetAge(value);
                         pass = age >= (int)FiltersStartValues[i] && age <= (int)FiltersEndValues[i];
                         break;
                     case Program.DATA_TYPE.INTEGER:
