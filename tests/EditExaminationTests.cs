@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinTree;
 using RalroFen.WinForms;
 using RalroFen.WinForms.Examinations;
 using Xunit;
+using static RalroFen.Tests.TestDatabase;
 
 namespace RalroFen.Tests
 {
@@ -16,11 +17,9 @@ namespace RalroFen.Tests
     {
         public EditExaminationTests() { TestDatabase.Open("exam"); }
 
-        static void Sql(string sql) { new SqlCeCommand(sql, Program.sqlCeConn).ExecuteNonQuery(); }
-
         static int Entry(int type, string name)
         {
-            Sql("insert into EntryLists (EntryType, EntryName, EntryIsActive) values (" + type + ", '" + name + "', 1)");
+            Exec("insert into EntryLists (EntryType, EntryName, EntryIsActive) values (" + type + ", '" + name + "', 1)");
             DataSet ds = new DataSet();
             new SqlCeDataAdapter("select max(ID) as ID from EntryLists", Program.sqlCeConn).Fill(ds, "t");
             return Convert.ToInt32(ds.Tables["t"].Rows[0]["ID"]);
@@ -42,11 +41,6 @@ namespace RalroFen.Tests
                 r[(string)values[i]] = values[i + 1];
             t.Rows.Add(r);
             a.Update(ds, "exams");
-        }
-
-        static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         static void Call(object form, string handler, params object[] args)
@@ -159,7 +153,7 @@ namespace RalroFen.Tests
         public void AStockTextGoesInAtTheCaret()
         {
             Exam("ParousaNososRemarks", "Πόνος στήθους");
-            Sql("insert into Records (RecordTitle, RecordType, RecordText, IsOpened) values ('Κόπωση', 0, 'με κόπωση ', 0)");
+            Exec("insert into Records (RecordTitle, RecordType, RecordText, IsOpened) values ('Κόπωση', 0, 'με κόπωση ', 0)");
             EditExamination form = Open(1);
             UltraTextEditor remarks = Get<UltraTextEditor>(form, "uteParousaNososRemarks");
             remarks.SelectionStart = 6;

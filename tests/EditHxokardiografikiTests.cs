@@ -10,6 +10,7 @@ using RalroFen.Properties;
 using RalroFen.WinForms;
 using RalroFen.WinForms.Examinations;
 using Xunit;
+using static RalroFen.Tests.TestDatabase;
 
 namespace RalroFen.Tests
 {
@@ -33,16 +34,6 @@ namespace RalroFen.Tests
         public void Dispose()
         {
             Settings.Default.Reload();
-        }
-
-        static void Exec(string sql)
-        {
-            new SqlCeCommand(sql, Program.sqlCeConn).ExecuteNonQuery();
-        }
-
-        static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         static string[] Labels(UltraGrid grid)

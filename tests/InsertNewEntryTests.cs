@@ -9,6 +9,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinTabControl;
 using RalroFen.WinForms;
 using Xunit;
+using static RalroFen.Tests.TestDatabase;
 
 namespace RalroFen.Tests
 {
@@ -20,16 +21,6 @@ namespace RalroFen.Tests
             Exec("insert into EntryLists (EntryType, EntryName, EntryIsActive) values (2, 'Ζάλη', 1)");
             Exec("insert into EntryLists (EntryType, EntryName, EntryIsActive) values (2, 'Άλγος', 1)");
             Exec("insert into EntryLists (EntryType, EntryName, EntryIsActive) values (3, 'Συστολική', 1)");
-        }
-
-        static void Exec(string sql)
-        {
-            new SqlCeCommand(sql, Program.sqlCeConn).ExecuteNonQuery();
-        }
-
-        static T Get<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         static void Click(object form, string handler)

@@ -14,6 +14,7 @@ using Infragistics.Win.UltraWinTree;
 using RalroFen.Properties;
 using RalroFen.WinForms;
 using Xunit;
+using static RalroFen.Tests.TestDatabase;
 
 namespace RalroFen.Tests
 {
@@ -44,18 +45,6 @@ namespace RalroFen.Tests
         }
 
         public void Dispose() { Settings.Default.Reset(); }
-
-        static void Exec(string sql, params object[] values)
-        {
-            SqlCeCommand c = new SqlCeCommand(sql, Program.sqlCeConn);
-            for (int i = 0; i < values.Length; i++) c.Parameters.AddWithValue("@p" + i, values[i]);
-            c.ExecuteNonQuery();
-        }
-
-        static T Get<T>(MainForm f, string field)
-        {
-            return (T)typeof(MainForm).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-        }
 
         static MainForm Open()
         {

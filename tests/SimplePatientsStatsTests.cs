@@ -19,6 +19,7 @@ using RalroFen.Classes;
 using RalroFen.WinForms;
 using RalroFen.WinForms.InnStatistics;
 using Xunit;
+using static RalroFen.Tests.TestDatabase;
 using S = RalroFen.Program.SIMPLE_PATIENT_STATISTICS;
 using D = RalroFen.Program.DATA_TYPE;
 
@@ -32,14 +33,6 @@ namespace RalroFen.Tests
         T Get<T>(string field) { return (T)typeof(SimplePatientsStats).GetField(field, Private).GetValue(form); }
         void Call(string handler, params object[] args) { typeof(SimplePatientsStats).GetMethod(handler, Private).Invoke(form, args); }
         void Tick(string check, bool on = true) { Get<UltraCheckEditor>(check).Checked = on; }
-
-        static void Exec(string sql, params object[] values)
-        {
-            SqlCeCommand c = new SqlCeCommand(sql, Program.sqlCeConn);
-            for (int i = 0; i < values.Length; i++)
-                c.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
-            c.ExecuteNonQuery();
-        }
 
         /// <summary>
         /// Runs the action while a timer answers each modal window on its second sighting: a file

@@ -1,18 +1,35 @@
 using System;
+using System.Data.SqlServerCe;
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace RalroFen.Tests
 {
-    /// <summary>Opens a new database file, made from the shipped schema, for one test class.</summary>
+    /// <summary>Opens a new database file, made from the shipped schema, for one test class; runs statements on it.</summary>
     static class TestDatabase
     {
         public static void Open(string name)
         {
             string file = Path.Combine(Path.GetTempPath(), name + "-" + Guid.NewGuid().ToString("N") + ".sdf");
             Program.OpenDatabase(file);
+        }
+
+        /// <summary>Runs a statement on the test database; @p0, @p1... take the values.</summary>
+        public static void Exec(string sql, params object[] values)
+        {
+            SqlCeCommand c = new SqlCeCommand(sql, Program.sqlCeConn);
+            for (int i = 0; i < values.Length; i++)
+                c.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+            c.ExecuteNonQuery();
+        }
+
+        /// <summary>A window's private field, such as one of its controls.</summary>
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
     }
 }
