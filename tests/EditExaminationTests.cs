@@ -48,21 +48,6 @@ namespace RalroFen.Tests
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
         }
 
-        /// <summary>Runs act on the dialog of type T once it shows, then closes it.</summary>
-        static void OnDialog<T>(Action<T> act) where T : Form
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (f == null) return;
-                timer.Stop();
-                act(f);
-                f.Close();
-            };
-            timer.Start();
-        }
-
         static EditExamination Open(int id)
         {
             EditExamination form = new EditExamination { selectedExaminationID = id, selectedPatientID = 1 };

@@ -102,22 +102,7 @@ namespace RalroFen.Tests
         public void AnEchoWithNoRowShowsTheDeletedMessageAndCloses()
         {
             string message = null;
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    MessageBoxError box = f as MessageBoxError;
-                    if (box != null)
-                    {
-                        timer.Stop();
-                        message = box.ultraLabelMessage.Text;
-                        box.Close();
-                        return;
-                    }
-                }
-            };
-            timer.Start();
+            OnDialog<MessageBoxError>(box => message = box.ultraLabelMessage.Text);
             EditHxokardiografiki form = Open(99);
             Assert.Equal("Η ηχοκαρδιογραφική εξέταση έχει διαγραφεί από τα δεδομένα!", message);
             Assert.True(form.IsDisposed);

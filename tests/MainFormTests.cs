@@ -63,23 +63,6 @@ namespace RalroFen.Tests
                 .Invoke(bar, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0) });
         }
 
-        /// <summary>Closes the next modal dialog of type T from a timer and gives its text.</summary>
-        static Func<string> CloseNext<T>(Func<T, string> read) where T : Form
-        {
-            string text = null;
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                T d = Application.OpenForms.OfType<T>().FirstOrDefault();
-                if (d == null) return;
-                t.Stop();
-                text = read(d);
-                d.Close();
-            };
-            t.Start();
-            return () => text;
-        }
-
         static string[] Keys(Control tree) { return ((UltraTree)tree).Nodes.Select(n => n.Key).ToArray(); }
 
         static string Cells(UltraGrid g)
@@ -225,9 +208,10 @@ namespace RalroFen.Tests
             using (MainForm f = Open())
             {
                 Exec("drop table CustomExamsActual");
-                Func<string> message = CloseNext<MessageBoxError>(d => d.ultraLabelMessage.Text);
+                string message = null;
+                OnDialog<MessageBoxError>(d => message = d.ultraLabelMessage.Text);
                 Click(f, "1");
-                Assert.StartsWith("Σφάλμα: ", message());
+                Assert.StartsWith("Σφάλμα: ", message);
                 Assert.Equal(Cursors.Default, f.Cursor);
             }
         }

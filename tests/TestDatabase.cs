@@ -1,7 +1,9 @@
 using System;
 using System.Data.SqlServerCe;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -24,6 +26,21 @@ namespace RalroFen.Tests
             for (int i = 0; i < values.Length; i++)
                 c.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
             c.ExecuteNonQuery();
+        }
+
+        /// <summary>Runs act on the dialog of type T once it shows, then closes it.</summary>
+        public static void OnDialog<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T f = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (f == null) return;
+                timer.Stop();
+                act(f);
+                f.Close();
+            };
+            timer.Start();
         }
 
         /// <summary>A window's private field, such as one of its controls.</summary>
