@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+using System.Data.SqlServerCe;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinSchedule;
@@ -13,6 +16,31 @@ namespace RalroFen
     /// <summary>Helpers shared by the program's windows.</summary>
     static class Functions
     {
+        /// <summary>Runs a select on the configured backend; @ID takes the id when one is given.</summary>
+        public static DataTable Query(string sql, object id)
+        {
+            DataSet ds = new DataSet();
+            if (!Program.ApplicationIsOnSQL)
+            {
+                OleDbDataAdapter adapter = new OleDbDataAdapter(sql, Program.oleConn);
+                if (id != null) adapter.SelectCommand.Parameters.AddWithValue("@ID", id);
+                adapter.Fill(ds, "t");
+            }
+            else if (!Program.ApplicationIsOnCESQL)
+            {
+                SqlDataAdapter adapter = new SqlDataAdapter(sql, Program.sqlConn);
+                if (id != null) adapter.SelectCommand.Parameters.AddWithValue("@ID", id);
+                adapter.Fill(ds, "t");
+            }
+            else
+            {
+                SqlCeDataAdapter adapter = new SqlCeDataAdapter(sql, Program.sqlCeConn);
+                if (id != null) adapter.SelectCommand.Parameters.AddWithValue("@ID", id);
+                adapter.Fill(ds, "t");
+            }
+            return ds.Tables["t"];
+        }
+
         /// <summary>Shows a message in the program's message box, titled with the company name.</summary>
         public static void ShowCustomMessageBox(string message)
         {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
-using System.Data.SqlClient;
-using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
@@ -69,7 +66,7 @@ namespace RalroFen
         /// <summary>Adds one tab per custom exam kind, lists the patients, then applies the settings.</summary>
         private void MainForm_Load(object sender, EventArgs e)
         {
-            foreach (DataRow row in Query("select ID, ExamName from CustomExams order by ID", null).Rows)
+            foreach (DataRow row in Functions.Query("select ID, ExamName from CustomExams order by ID", null).Rows)
             {
                 string id = ((int)row["ID"]).ToString();
                 UltraGroupBox gb = new UltraGroupBox { Name = "gbCustomExams" + id, Text = (string)row["ExamName"], Dock = DockStyle.Fill };
@@ -79,7 +76,7 @@ namespace RalroFen
                 AddTab(utbMain, "tpCustomExam" + id, (string)row["ExamName"]).Controls.Add(gb);
                 recordTrees.Add("tpCustomExam" + id, tree);
             }
-            foreach (DataRow row in Query("select ID, LastName, FirstName from " + Program.PatientsTable_Name + " order by LastName, FirstName", null).Rows)
+            foreach (DataRow row in Functions.Query("select ID, LastName, FirstName from " + Program.PatientsTable_Name + " order by LastName, FirstName", null).Rows)
                 ubePatientsList.Groups.Add(((int)row["ID"]).ToString(), row["LastName"] + " " + row["FirstName"]);
             LoadSettingsForMainForm();
         }
@@ -172,31 +169,6 @@ namespace RalroFen
             return new[] { new ValueListItem(0, "Όλες οι τιμές"), new ValueListItem(1, "Μόνο οι συμπληρωμένες τιμές") };
         }
 
-        /// <summary>Runs a select on the configured backend; @ID takes the id when one is given.</summary>
-        private static DataTable Query(string sql, object id)
-        {
-            DataSet ds = new DataSet();
-            if (!Program.ApplicationIsOnSQL)
-            {
-                OleDbDataAdapter adapter = new OleDbDataAdapter(sql, Program.oleConn);
-                if (id != null) adapter.SelectCommand.Parameters.AddWithValue("@ID", id);
-                adapter.Fill(ds, "t");
-            }
-            else if (!Program.ApplicationIsOnCESQL)
-            {
-                SqlDataAdapter adapter = new SqlDataAdapter(sql, Program.sqlConn);
-                if (id != null) adapter.SelectCommand.Parameters.AddWithValue("@ID", id);
-                adapter.Fill(ds, "t");
-            }
-            else
-            {
-                SqlCeDataAdapter adapter = new SqlCeDataAdapter(sql, Program.sqlCeConn);
-                if (id != null) adapter.SelectCommand.Parameters.AddWithValue("@ID", id);
-                adapter.Fill(ds, "t");
-            }
-            return ds.Tables["t"];
-        }
-
         /// <summary>A row of a table keyed by ID, null when the id is not an int or not found.</summary>
         private static DataRow Find(DataTable table, object id)
         {
@@ -275,8 +247,8 @@ namespace RalroFen
         /// </summary>
         private void LoadPatientOnMainForm(int spID)
         {
-            drPatient = Query("select * from " + Program.PatientsTable_Name + " where ID=@ID", spID).Rows[0];
-            dtEntries = Query("select * from " + Program.EntryListsTable_Name, null);
+            drPatient = Functions.Query("select * from " + Program.PatientsTable_Name + " where ID=@ID", spID).Rows[0];
+            dtEntries = Functions.Query("select * from " + Program.EntryListsTable_Name, null);
             dtEntries.PrimaryKey = new[] { dtEntries.Columns["ID"] };
             UltraGrid[] grids = { ugPatient, ugKardiologikoIstoriko, ugLoipoAtomiko, ugParagontesKindynou };
             for (int g = 0; g < grids.Length; g++)
@@ -316,7 +288,7 @@ namespace RalroFen
             string name = "";
             if (id is int && (int)id > 0)
             {
-                foreach (DataRow r in Query("select * from " + Program.TameiaTable_Name + " where ID=@ID", id).Rows)
+                foreach (DataRow r in Functions.Query("select * from " + Program.TameiaTable_Name + " where ID=@ID", id).Rows)
                     name = (string)r["ArxikaTameiou"];
             }
             else if (id is int)

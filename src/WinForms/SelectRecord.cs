@@ -1,8 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
-using System.Data.SqlClient;
-using System.Data.SqlServerCe;
 using System.Windows.Forms;
 
 namespace RalroFen.WinForms
@@ -16,7 +13,7 @@ namespace RalroFen.WinForms
         internal Program.TYPE_OF_RECORDS RECORD_TYPE;
         public bool selected = false;
         public string selectedText = "";
-        DataSet ds = new DataSet();
+        DataTable records;
 
         public SelectRecord()
         {
@@ -25,34 +22,16 @@ namespace RalroFen.WinForms
 
         private void SelectRecord_Load(object sender, EventArgs e)
         {
-            string sql = "select * from " + Program.RecordsTable_Name + " where RecordType=";
-            if (!Program.ApplicationIsOnSQL)
-            {
-                OleDbDataAdapter oleda = new OleDbDataAdapter(sql + "? order by RecordTitle", Program.oleConn);
-                oleda.SelectCommand.Parameters.AddWithValue("@RecordType", (int)RECORD_TYPE);
-                oleda.Fill(ds, "records");
-            }
-            else if (!Program.ApplicationIsOnCESQL)
-            {
-                SqlDataAdapter sqlda = new SqlDataAdapter(sql + "@RecordType order by RecordTitle", Program.sqlConn);
-                sqlda.SelectCommand.Parameters.AddWithValue("@RecordType", (int)RECORD_TYPE);
-                sqlda.Fill(ds, "records");
-            }
-            else
-            {
-                SqlCeDataAdapter sqlCeda = new SqlCeDataAdapter(sql + "@RecordType order by RecordTitle", Program.sqlCeConn);
-                sqlCeda.SelectCommand.Parameters.AddWithValue("@RecordType", (int)RECORD_TYPE);
-                sqlCeda.Fill(ds, "records");
-            }
+            records = Functions.Query("select * from " + Program.RecordsTable_Name + " where RecordType=@ID order by RecordTitle", (int)RECORD_TYPE);
             // The node key is the row's position in the table, to find its text on a click.
-            for (int i = 0; i < ds.Tables["records"].Rows.Count; i++)
-                utRecords.Nodes.Add(i.ToString(), ds.Tables["records"].Rows[i]["RecordTitle"].ToString());
+            for (int i = 0; i < records.Rows.Count; i++)
+                utRecords.Nodes.Add(i.ToString(), records.Rows[i]["RecordTitle"].ToString());
         }
 
         private void utRecords_BeforeSelect(object sender, Infragistics.Win.UltraWinTree.BeforeSelectEventArgs e)
         {
             selected = true;
-            selectedText = (string)ds.Tables["records"].Rows[Convert.ToInt32(e.NewSelections[0].Key)]["RecordText"];
+            selectedText = (string)records.Rows[Convert.ToInt32(e.NewSelections[0].Key)]["RecordText"];
             Close();
         }
     }
