@@ -14,8 +14,6 @@ namespace System.Data.SqlServerCe
             Connection = new SqliteConnection(connectionString);
         }
 
-        public ConnectionState State { get { return Connection.State; } }
-
         public void Open() { Connection.Open(); }
 
         public void Close() { Connection.Close(); }

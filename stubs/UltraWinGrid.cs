@@ -114,7 +114,6 @@ namespace Infragistics.Win.UltraWinGrid
             Cells = new CellsCollection(this);
         }
         public CellsCollection Cells { get; private set; }
-        public int Index { get { return View.Index; } }
         public bool Hidden
         {
             get { return !View.Visible; }
