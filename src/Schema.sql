@@ -12,17 +12,17 @@ CREATE TABLE Patients (ID INTEGER PRIMARY KEY, LastName nvarchar(100), FirstName
  LAI_AllesEpembaseis bit, LAI_AllesEpembaseisIDs nvarchar(4000));
 
 CREATE TABLE Examinations (ID INTEGER PRIMARY KEY, PatientID int, ProselefsiDate datetime,
- AitiaProselefsisIDs nvarchar(4000), ParousaNososRemarks ntext, Ypsos int, Varos float, BMI float, WHR float,
- GenikiEmfanisiIDs nvarchar(4000), GenikiEmfanisiRemarks ntext, SwmatometrikaRemarks ntext,
- PeriferiaMesis float, PeriferiaIsxiou float, PDP_Trikefalos float, PDP_Dikefalos float, PDP_Omoplati float,
- PDP_AnwLagoniwn float, Lipos float, LiposPercentage float, AtipiMaza float,
- ArtiriakosSfigmosIDs nvarchar(4000), ArtiriakosSfigmosRemarks ntext, Systoliki int, Diastoliki int, ArtiriakiPiesiRemarks ntext,
- DermaAkraOidimaIDs nvarchar(4000), DermaAkraOidimaRemarks ntext, AnapneustikoIDs nvarchar(4000), AnapneustikoRemarks ntext,
- KardiakiExetasiRemarks ntext, KoiliaRemarks ntext, HlektrokardiografimaIDs nvarchar(4000), HlektrokardiografimaRemarks ntext,
- AktinografiaThwrakosIDs nvarchar(4000), AktinografiaThwrakosRemarks ntext, AAIIDs nvarchar(4000), AAIRemarks ntext,
- HolterPieshsRemarks ntext, WRH24IDs nvarchar(4000), WRH24EyrhmataIDs nvarchar(4000), WRH24Remarks ntext,
- DexiosKathetiriasmosRemarks ntext, SpirometrisiRemarks ntext, RadioRemarks ntext, OpsimaRemarks ntext,
- DiagnosiIDs nvarchar(4000), DiagnosiRemarks ntext);
+ AitiaProselefsisIDs nvarchar(4000) DEFAULT '', ParousaNososRemarks ntext DEFAULT '', Ypsos int DEFAULT 0, Varos float DEFAULT 0, BMI float DEFAULT 0, WHR float DEFAULT 0,
+ GenikiEmfanisiIDs nvarchar(4000) DEFAULT '', GenikiEmfanisiRemarks ntext DEFAULT '', SwmatometrikaRemarks ntext DEFAULT '',
+ PeriferiaMesis float DEFAULT 0, PeriferiaIsxiou float DEFAULT 0, PDP_Trikefalos float DEFAULT 0, PDP_Dikefalos float DEFAULT 0, PDP_Omoplati float DEFAULT 0,
+ PDP_AnwLagoniwn float DEFAULT 0, Lipos float DEFAULT 0, LiposPercentage float DEFAULT 0, AtipiMaza float DEFAULT 0,
+ ArtiriakosSfigmosIDs nvarchar(4000) DEFAULT '', ArtiriakosSfigmosRemarks ntext DEFAULT '', Systoliki int DEFAULT 0, Diastoliki int DEFAULT 0, ArtiriakiPiesiRemarks ntext DEFAULT '',
+ DermaAkraOidimaIDs nvarchar(4000) DEFAULT '', DermaAkraOidimaRemarks ntext DEFAULT '', AnapneustikoIDs nvarchar(4000) DEFAULT '', AnapneustikoRemarks ntext DEFAULT '',
+ KardiakiExetasiRemarks ntext DEFAULT '', KoiliaRemarks ntext DEFAULT '', HlektrokardiografimaIDs nvarchar(4000) DEFAULT '', HlektrokardiografimaRemarks ntext DEFAULT '',
+ AktinografiaThwrakosIDs nvarchar(4000) DEFAULT '', AktinografiaThwrakosRemarks ntext DEFAULT '', AAIIDs nvarchar(4000) DEFAULT '', AAIRemarks ntext DEFAULT '',
+ HolterPieshsRemarks ntext DEFAULT '', WRH24IDs nvarchar(4000) DEFAULT '', WRH24EyrhmataIDs nvarchar(4000) DEFAULT '', WRH24Remarks ntext DEFAULT '',
+ DexiosKathetiriasmosRemarks ntext DEFAULT '', SpirometrisiRemarks ntext DEFAULT '', RadioRemarks ntext DEFAULT '', OpsimaRemarks ntext DEFAULT '',
+ DiagnosiIDs nvarchar(4000) DEFAULT '', DiagnosiRemarks ntext DEFAULT '');
 
 CREATE TABLE ExetaseisAimatos (ID INTEGER PRIMARY KEY, PatientID int, ExetasiDate datetime);
 CREATE TABLE Stefaniografies (ID INTEGER PRIMARY KEY, PatientID int, StefDate datetime);

@@ -24,7 +24,12 @@ namespace Infragistics.Win.Printing
             ToolbarsManager.DockWithinContainer = this;
             ButtonTool print = new ButtonTool("Print");
             print.SharedProps.Caption = "Εκτύπωση...";
-            print.ToolClick += (s, e) => Document.Print();
+            print.ToolClick += (s, e) =>
+            {
+                // Mono's preview leaves its own controller on the document; print through the standard one.
+                Document.PrintController = new StandardPrintController();
+                Document.Print();
+            };
             ButtonTool close = new ButtonTool("Close");
             close.SharedProps.Caption = "Κλείσιμο";
             close.ToolClick += (s, e) => Close();
@@ -71,8 +76,20 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnPrintPage(PrintPageEventArgs e)
         {
             base.OnPrintPage(e);
-            Graphics g = e.Graphics;
-            Rectangle m = e.MarginBounds;
+            // The page is drawn into a bitmap, and the bitmap printed: Mono's printer graphics misplace text.
+            using (Bitmap bmp = new Bitmap(e.PageBounds.Width, e.PageBounds.Height))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    e.HasMorePages = DrawPage(g, e.MarginBounds);
+                }
+                e.Graphics.DrawImage(bmp, e.PageBounds);
+            }
+        }
+
+        bool DrawPage(Graphics g, Rectangle m)
+        {
             Font font = Grid.Font;
             float lh = font.GetHeight(g) + 6;
             List<UltraGridColumn> columns = new List<UltraGridColumn>();
@@ -104,7 +121,7 @@ namespace Infragistics.Win.UltraWinGrid
                     if (r >= 0) row++;
                     y += lh;
                 }
-            e.HasMorePages = row < Grid.Rows.Count;
+            return row < Grid.Rows.Count;
         }
 
         static string Fill(string text, int page, int pages)

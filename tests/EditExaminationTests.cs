@@ -95,6 +95,13 @@ namespace RalroFen.Tests
             Assert.False(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Koilia"].Visible);
             Assert.True(Get<Infragistics.Win.UltraWinTabControl.UltraTabControl>(form, "utcAntikeimenikiExetasi").Tabs["Anapneustiko"].Visible);
             form.Close();
+
+            // An examination stored with only its date and a remark opens without an error box.
+            Exec("insert into Examinations (ID, PatientID, ProselefsiDate, ParousaNososRemarks) values (2, 1, @p0, 'Πόνος')", new DateTime(2024, 3, 10));
+            string message = null;
+            using (OnDialog<MessageBoxError>(d => message = d.ultraLabelMessage.Text))
+                Open(2).Close();
+            Assert.Null(message);
         }
 
         [Fact]

@@ -28,8 +28,8 @@ namespace RalroFen.Tests
             c.ExecuteNonQuery();
         }
 
-        /// <summary>Runs act on the dialog of type T once it shows, then closes it.</summary>
-        public static void OnDialog<T>(Action<T> act) where T : Form
+        /// <summary>Runs act on the dialog of type T once it shows, then closes it; disposing the timer stops the wait.</summary>
+        public static Timer OnDialog<T>(Action<T> act) where T : Form
         {
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -41,6 +41,7 @@ namespace RalroFen.Tests
                 f.Close();
             };
             timer.Start();
+            return timer;
         }
 
         /// <summary>A window's private field, such as one of its controls.</summary>
