@@ -111,6 +111,14 @@ namespace RalroFen.Tests
             Assert.Null(types.Nodes["43"]);
             Assert.NotNull(types.Nodes["33"]);
             form.Close();
+
+            // Categories 38-42 are hidden by their licence flags, so category 46 is not the 47th node.
+            form = new InsertNewEntry();
+            form.isNotOrdinary = true;
+            form.RECORD_TYPE = (Program.TYPE_OF_RECORDS)46;
+            form.Show();
+            Assert.Equal(CheckState.Checked, Get<UltraTree>(form, "ultraTreeRecordsCategories").Nodes["46"].CheckedState);
+            form.Close();
         }
     }
 }

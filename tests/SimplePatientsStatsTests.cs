@@ -163,6 +163,8 @@ namespace RalroFen.Tests
             Assert.Equal(new[] { "UltraPrintPreviewDialog" }, Dialogs(() => Call("ubPrintStats_Click", null, EventArgs.Empty)));
             Assert.Same(printed, Get<UltraPrintPreviewDialog>("ultraPrintPreviewDialog1").Document);
             Assert.Same(Get<UltraGrid>("ugPrint"), printed.Grid);
+            Dialogs(() => Call("ubPrintStats_Click", null, EventArgs.Empty));
+            Assert.Equal("ΣΤΑΤΙΣΤΙΚΑ ΑΣΘΕΝΩΝ", printed.Header.TextCenter);
 
             Call("ubClearFilters_Click", null, EventArgs.Empty);
             Assert.DoesNotContain(typeof(SimplePatientsStats).GetFields(Private)

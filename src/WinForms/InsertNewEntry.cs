@@ -642,12 +642,11 @@ namespace RalroFen.WinForms
                     }
                 }
             }
-            // Nodes are indexed by position here. The position equals RECORD_TYPE only while no
-            // category before it was left out by a licence flag.
+            // Nodes are found by key, since a licence flag may leave out a category before this one.
             if (isNotOrdinary)
             {
                 ultraTabControl1.SelectedTab = ultraTabControl1.Tabs[1];
-                ultraTreeRecordsCategories.Nodes[(int)RECORD_TYPE].CheckedState = CheckState.Checked;
+                ultraTreeRecordsCategories.Nodes[((int)RECORD_TYPE).ToString()].CheckedState = CheckState.Checked;
             }
         }
 

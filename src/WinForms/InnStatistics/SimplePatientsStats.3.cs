@@ -23,9 +23,9 @@ namespace RalroFen.WinForms.InnStatistics
             try
             {
                 string sFileExtension = System.IO.Path.GetExtension(saveFileDialog1.FileName);
-                // The match is exact and case-sensitive, so only these four lowercase extensions
-                // write an image.
-                switch (sFileExtension)
+                // Only these four extensions, in any case, write an image; any other keeps the
+                // dialog open for another name.
+                switch (sFileExtension.ToLowerInvariant())
                 {
                     case ".bmp":
                         ultraChart1.SaveTo(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Bmp);
@@ -40,7 +40,8 @@ namespace RalroFen.WinForms.InnStatistics
                         ultraChart1.SaveTo(saveFileDialog1.FileName, System.Drawing.Imaging.ImageFormat.Png);
                         break;
                     default:
-                        break;
+                        e.Cancel = true;
+                        return;
 
                 }
                 Functions.ShowCustomMessageBox(("Το αρχείο εικόνας δημιουργήθηκε επιτυχώς"));
@@ -82,7 +83,7 @@ namespace RalroFen.WinForms.InnStatistics
             {
                 saveFileDialogExcel.FileName = "Στατιστικά ασθενών";
                 saveFileDialogExcel.Filter = "Microsoft Excel files(*.xls)|*.xls";
-                saveFileDialogExcel.InitialDirectory = "MyDocuments";
+                saveFileDialogExcel.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
                 saveFileDialogExcel.Title = "Εισάγετε το όνομα του αρχείου Excel";
 
                 if (saveFileDialogExcel.ShowDialog() == System.Windows.Forms.DialogResult.OK
@@ -148,7 +149,7 @@ namespace RalroFen.WinForms.InnStatistics
                 ugPrint.DisplayLayout.Bands[0].Columns[2].Width = 160;
                 ugPrint.DisplayLayout.Bands[0].Columns[3].Width = 160;
                 this.ultraGridPrintDocument1.Grid = this.ugPrint;
-                this.ultraGridPrintDocument1.Header.TextCenter += "ΣΤΑΤΙΣΤΙΚΑ ΑΣΘΕΝΩΝ";
+                this.ultraGridPrintDocument1.Header.TextCenter = "ΣΤΑΤΙΣΤΙΚΑ ΑΣΘΕΝΩΝ";
                 this.ultraGridPrintDocument1.Footer.TextLeft = "\n" + Program.FooterOnPrints;
                 this.ultraGridPrintDocument1.Footer.TextRight = "\n" + Program.USER_DOC_DATA_STRING;
                 // The print document replaces <#> with the page number and <##> with the page
@@ -186,6 +187,7 @@ namespace RalroFen.WinForms.InnStatistics
                 // before ShowDialog lets the user reach that menu item.
                 this.ultraPrintPreviewDialog1.Document = ultraGridPrintDocument1;
                 this.ultraPrintPreviewDialog1.ShowDialog();
+                this.ultraPrintPreviewDialog1.Dispose();
                 // Returning here keeps the "no report" message below from showing after a preview.
                 return;
             }

@@ -304,6 +304,7 @@ namespace RalroFen.WinForms.InnStatistics
 					// document even if adding the setup tool failed.
 					ultraPrintPreviewDialog1.Document = this.ultraChart1.PrintDocument; 
 					ultraPrintPreviewDialog1.ShowDialog();
+					ultraPrintPreviewDialog1.Dispose();
 					break;
 				case "ExportGraphToImage":
 					saveFileDialog1.ShowDialog();
