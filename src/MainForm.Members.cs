@@ -17,7 +17,7 @@ namespace RalroFen
 {
     /// <summary>
     /// The main window's start-up, tool clicks and the patient views that the patient selection
-    /// (MainForm.2.cs) fills and clears.
+    /// (MainForm.PatientsList.cs) fills and clears.
     /// </summary>
     public partial class MainForm
     {
