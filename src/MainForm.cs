@@ -72,10 +72,10 @@ namespace RalroFen
             {
                 // "NA" means no custom order has been saved. Any other value is turned into a list
                 // of ids that sets the order of the blood exam tabs.
-                List<Int32> IdsO = Functions.GetIdsFromIDString(Properties.Settings.Default.AIMA_TabOrder);
+                List<Int32> tabOrder = Functions.GetIdsFromIDString(Properties.Settings.Default.AIMA_TabOrder);
                 // The order is applied before visibility and before the first tab is picked below,
                 // so the tab that ends up selected is the first one in the saved order.
-                Functions.LoadUltraTabControlTabOrder(utcExetasisAimatos, IdsO);
+                Functions.LoadUltraTabControlTabOrder(utcExetasisAimatos, tabOrder);
             }
             else
             {
@@ -113,8 +113,8 @@ namespace RalroFen
                 {
                     // The same "NA" rule as the blood tabs applies, using the HXO_TabOrder
                     // setting.
-                    List<Int32> IdsO = Functions.GetIdsFromIDString(Properties.Settings.Default.HXO_TabOrder);
-                    Functions.LoadUltraTabControlTabOrder(utcHxokardiografikes, IdsO);
+                    List<Int32> tabOrder = Functions.GetIdsFromIDString(Properties.Settings.Default.HXO_TabOrder);
+                    Functions.LoadUltraTabControlTabOrder(utcHxokardiografikes, tabOrder);
                 }
                 else
                 {
