@@ -292,35 +292,35 @@ namespace RalroFen
                 // Primary keys are set on the medication and lookup tables, so the grid loading
                 // below can find rows by ID with Rows.Find. The ID column must exist in each
                 // table, or assigning the key throws.
-                DataColumn[] PKey2 = new DataColumn[1];
+                DataColumn[] agogesKey = new DataColumn[1];
 
                 
-                PKey2[0] = ds.Tables["agoges"].Columns["ID"];
-                ds.Tables["agoges"].PrimaryKey = PKey2;
+                agogesKey[0] = ds.Tables["agoges"].Columns["ID"];
+                ds.Tables["agoges"].PrimaryKey = agogesKey;
 
 
-                DataColumn[] PKey = new DataColumn[1];
+                DataColumn[] farmakaKey = new DataColumn[1];
 
-                PKey[0] = ds.Tables["farmaka"].Columns["ID"];
-                ds.Tables["farmaka"].PrimaryKey = PKey;
-
-
-                DataColumn[] PKey2x = new DataColumn[1];
-
-                PKey2x[0] = ds.Tables["farmakacategories"].Columns["ID"];
-                ds.Tables["farmakacategories"].PrimaryKey = PKey2x;
+                farmakaKey[0] = ds.Tables["farmaka"].Columns["ID"];
+                ds.Tables["farmaka"].PrimaryKey = farmakaKey;
 
 
-                DataColumn[] PKey2y = new DataColumn[1];
+                DataColumn[] categoriesKey = new DataColumn[1];
 
-                PKey2y[0] = ds.Tables["farmakamorfes"].Columns["ID"];
-                ds.Tables["farmakamorfes"].PrimaryKey = PKey2y;
+                categoriesKey[0] = ds.Tables["farmakacategories"].Columns["ID"];
+                ds.Tables["farmakacategories"].PrimaryKey = categoriesKey;
 
 
-                DataColumn[] PKey2z = new DataColumn[1];
+                DataColumn[] morfesKey = new DataColumn[1];
 
-                PKey2z[0] = ds.Tables["farmakasyskeuasies"].Columns["ID"];
-                ds.Tables["farmakasyskeuasies"].PrimaryKey = PKey2z;
+                morfesKey[0] = ds.Tables["farmakamorfes"].Columns["ID"];
+                ds.Tables["farmakamorfes"].PrimaryKey = morfesKey;
+
+
+                DataColumn[] syskeuasiesKey = new DataColumn[1];
+
+                syskeuasiesKey[0] = ds.Tables["farmakasyskeuasies"].Columns["ID"];
+                ds.Tables["farmakasyskeuasies"].PrimaryKey = syskeuasiesKey;
 
                 // Tree nodes are keyed by the record ID as text and captioned with the date in the
                 // current culture's short format. Rows arrive in date order from the query's order
