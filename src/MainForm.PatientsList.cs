@@ -326,17 +326,17 @@ namespace RalroFen
                 // current culture's short format. Rows arrive in date order from the query's order
                 // by. Casting to DateTime and int assumes non-null values; a null date or ID
                 // throws and stops the load.
-                foreach (DataRow drX in ds.Tables["exams"].Rows)
+                foreach (DataRow examRow in ds.Tables["exams"].Rows)
                 {
-                    DateTime d = (DateTime)drX["ProselefsiDate"];
-                    utExaminations.Nodes.Add(((int)drX["ID"]).ToString(), d.ToShortDateString());
+                    DateTime d = (DateTime)examRow["ProselefsiDate"];
+                    utExaminations.Nodes.Add(((int)examRow["ID"]).ToString(), d.ToShortDateString());
                 }
 
 
-                foreach (DataRow drY in ds.Tables["aimatos"].Rows)
+                foreach (DataRow aimatosRow in ds.Tables["aimatos"].Rows)
                 {
-                    DateTime d = (DateTime)drY["ExetasiDate"];
-                    utExetasisAimatos.Nodes.Add(((int)drY["ID"]).ToString(), d.ToShortDateString());
+                    DateTime d = (DateTime)aimatosRow["ExetasiDate"];
+                    utExetasisAimatos.Nodes.Add(((int)aimatosRow["ID"]).ToString(), d.ToShortDateString());
                 }
 
                 // The optional module tables exist in the DataSet only when their setting is on.
@@ -344,47 +344,47 @@ namespace RalroFen
                 // null and the loop throws.
                 if (Settings.Default.RalroFenHas_HXO)
                 {
-                    foreach (DataRow drZ in ds.Tables["hxokardiografikes"].Rows)
+                    foreach (DataRow hxoRow in ds.Tables["hxokardiografikes"].Rows)
                     {
-                        DateTime d = (DateTime)drZ["ExetasiDate"];
-                        utHxokardiografikes.Nodes.Add(((int)drZ["ID"]).ToString(), d.ToShortDateString());
+                        DateTime d = (DateTime)hxoRow["ExetasiDate"];
+                        utHxokardiografikes.Nodes.Add(((int)hxoRow["ID"]).ToString(), d.ToShortDateString());
                     }
                 }
 
                 if (Settings.Default.RalroFenHas_STEF)
                 {
-                    foreach (DataRow drWT in ds.Tables["stefs"].Rows)
+                    foreach (DataRow stefRow in ds.Tables["stefs"].Rows)
                     {
-                        DateTime d = (DateTime)drWT["StefDate"];
-                        utStefaniografies.Nodes.Add(((int)drWT["ID"]).ToString(), d.ToShortDateString());
+                        DateTime d = (DateTime)stefRow["StefDate"];
+                        utStefaniografies.Nodes.Add(((int)stefRow["ID"]).ToString(), d.ToShortDateString());
                     }
                 }
 
                 if (Settings.Default.RalroFenHas_EPEMBASEIS)
                 {
-                    foreach (DataRow drWU in ds.Tables["epembaseis"].Rows)
+                    foreach (DataRow epembasiRow in ds.Tables["epembaseis"].Rows)
                     {
-                        DateTime d = (DateTime)drWU["EpembasiDate"];
-                        utEpembaseis.Nodes.Add(((int)drWU["ID"]).ToString(), d.ToShortDateString());
+                        DateTime d = (DateTime)epembasiRow["EpembasiDate"];
+                        utEpembaseis.Nodes.Add(((int)epembasiRow["ID"]).ToString(), d.ToShortDateString());
                     }
                 }
 
 
                 if (Settings.Default.RalroFenHas_TK)
                 {
-                    foreach (DataRow drWV in ds.Tables["tk"].Rows)
+                    foreach (DataRow tkRow in ds.Tables["tk"].Rows)
                     {
-                        DateTime d = (DateTime)drWV["TKDate"];
-                        utTestKoposis.Nodes.Add(((int)drWV["ID"]).ToString(), d.ToShortDateString());
+                        DateTime d = (DateTime)tkRow["TKDate"];
+                        utTestKoposis.Nodes.Add(((int)tkRow["ID"]).ToString(), d.ToShortDateString());
                     }
                 }
 
                 if (Settings.Default.RalroFenHas_AGGEIO)
                 {
-                    foreach (DataRow drWW in ds.Tables["aggeioplastikes"].Rows)
+                    foreach (DataRow aggeioplastikiRow in ds.Tables["aggeioplastikes"].Rows)
                     {
-                        DateTime d = (DateTime)drWW["ExamDate"];
-                        utAggeioplastikes.Nodes.Add(((int)drWW["ID"]).ToString(), d.ToShortDateString());
+                        DateTime d = (DateTime)aggeioplastikiRow["ExamDate"];
+                        utAggeioplastikes.Nodes.Add(((int)aggeioplastikiRow["ID"]).ToString(), d.ToShortDateString());
                     }
                 }
 
@@ -392,9 +392,9 @@ namespace RalroFen
                 // the primary keys set above.
                 LoadFarmakeutikesAgogesOnGrid(ds);
 
-                foreach (DataRow drWX in ds.Tables["customexams"].Rows)
+                foreach (DataRow customExamRow in ds.Tables["customexams"].Rows)
                 {
-                    int visitID = (int)drWX["ExaminationID"];
+                    int visitID = (int)customExamRow["ExaminationID"];
                     // Each custom exam row is placed under the tab, group box and tree whose names
                     // end in its ExaminationID. If no tab with that name exists, the lookup yields
                     // null and the cast or the Controls access throws, which aborts the rest of
@@ -402,7 +402,7 @@ namespace RalroFen
                     Infragistics.Win.Misc.UltraGroupBox gb = (Infragistics.Win.Misc.UltraGroupBox)utbMain.Tabs["tpCustomExam" + visitID.ToString()].TabPage.Controls["gbCustomExams" + visitID.ToString()];
                     UltraTree tree = (UltraTree)gb.Controls["customExamTree" + visitID.ToString()];
 
-                    Infragistics.Win.UltraWinTree.UltraTreeNode xNode = tree.Nodes.Add(((int)drWX["ID"]).ToString(), ((DateTime)drWX["ExamDate"]).ToShortDateString());
+                    Infragistics.Win.UltraWinTree.UltraTreeNode xNode = tree.Nodes.Add(((int)customExamRow["ID"]).ToString(), ((DateTime)customExamRow["ExamDate"]).ToShortDateString());
 
                 }
 
