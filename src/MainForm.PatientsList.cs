@@ -394,13 +394,13 @@ namespace RalroFen
 
                 foreach (DataRow customExamRow in ds.Tables["customexams"].Rows)
                 {
-                    int visitID = (int)customExamRow["ExaminationID"];
+                    int customExamID = (int)customExamRow["ExaminationID"];
                     // Each custom exam row is placed under the tab, group box and tree whose names
                     // end in its ExaminationID. If no tab with that name exists, the lookup yields
                     // null and the cast or the Controls access throws, which aborts the rest of
                     // the load, including the patient details below.
-                    Infragistics.Win.Misc.UltraGroupBox gb = (Infragistics.Win.Misc.UltraGroupBox)utbMain.Tabs["tpCustomExam" + visitID.ToString()].TabPage.Controls["gbCustomExams" + visitID.ToString()];
-                    UltraTree tree = (UltraTree)gb.Controls["customExamTree" + visitID.ToString()];
+                    Infragistics.Win.Misc.UltraGroupBox gb = (Infragistics.Win.Misc.UltraGroupBox)utbMain.Tabs["tpCustomExam" + customExamID.ToString()].TabPage.Controls["gbCustomExams" + customExamID.ToString()];
+                    UltraTree tree = (UltraTree)gb.Controls["customExamTree" + customExamID.ToString()];
 
                     Infragistics.Win.UltraWinTree.UltraTreeNode xNode = tree.Nodes.Add(((int)customExamRow["ID"]).ToString(), ((DateTime)customExamRow["ExamDate"]).ToShortDateString());
 
