@@ -402,7 +402,7 @@ namespace RalroFen
                     Infragistics.Win.Misc.UltraGroupBox gb = (Infragistics.Win.Misc.UltraGroupBox)utbMain.Tabs["tpCustomExam" + customExamID.ToString()].TabPage.Controls["gbCustomExams" + customExamID.ToString()];
                     UltraTree tree = (UltraTree)gb.Controls["customExamTree" + customExamID.ToString()];
 
-                    Infragistics.Win.UltraWinTree.UltraTreeNode xNode = tree.Nodes.Add(((int)customExamRow["ID"]).ToString(), ((DateTime)customExamRow["ExamDate"]).ToShortDateString());
+                    tree.Nodes.Add(((int)customExamRow["ID"]).ToString(), ((DateTime)customExamRow["ExamDate"]).ToShortDateString());
 
                 }
 
