@@ -767,7 +767,7 @@ namespace RalroFen.WinForms
                 // must be added in the same order as its placeholder.
                 oleda = new OleDbDataAdapter("select * from " + Program.EntryListsTable_Name +
                                              " where (EntryType=" + categoryID.ToString() + ") and (EntryName=?)", Program.oleConn);
-                oleda.SelectCommand.Parameters.AddWithValue("@EntryName", entryname.ToString());
+                oleda.SelectCommand.Parameters.AddWithValue("@EntryName", entryname);
                 olecb = new OleDbCommandBuilder(oleda);
                 oleda.Fill(dsEntries, Program.EntryListsTable_Name);
             }
@@ -776,7 +776,7 @@ namespace RalroFen.WinForms
                 {
                     sqlda = new SqlDataAdapter("select * from " + Program.EntryListsTable_Name +
                                                " where (EntryType=" + categoryID.ToString() + ") and (EntryName=@EntryName)", Program.sqlConn);
-                    sqlda.SelectCommand.Parameters.AddWithValue("@EntryName", entryname.ToString());
+                    sqlda.SelectCommand.Parameters.AddWithValue("@EntryName", entryname);
                     sqlcb = new SqlCommandBuilder(sqlda);
                     sqlda.Fill(dsEntries, Program.EntryListsTable_Name);
                 }
@@ -784,7 +784,7 @@ namespace RalroFen.WinForms
                 {
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.EntryListsTable_Name +
                                                    " where (EntryType=" + categoryID.ToString() + ") and (EntryName=@EntryName)", Program.sqlCeConn);
-                    sqlCeda.SelectCommand.Parameters.AddWithValue("@EntryName", entryname.ToString());
+                    sqlCeda.SelectCommand.Parameters.AddWithValue("@EntryName", entryname);
                     sqlCecb = new SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(dsEntries, Program.EntryListsTable_Name);
                 }
@@ -991,8 +991,8 @@ namespace RalroFen.WinForms
                 // for OleDb.
                 oleda = new OleDbDataAdapter("select * from " + Program.RecordsTable_Name +
                                              " where (RecordType=" + categoryID.ToString() + ") and (RecordTitle=?) and (RecordText=?)", Program.oleConn);
-                oleda.SelectCommand.Parameters.AddWithValue("@RecordTitle", recordtitle.ToString());
-                oleda.SelectCommand.Parameters.AddWithValue("@RecordText", recordtext.ToString());
+                oleda.SelectCommand.Parameters.AddWithValue("@RecordTitle", recordtitle);
+                oleda.SelectCommand.Parameters.AddWithValue("@RecordText", recordtext);
                 olecb = new OleDbCommandBuilder(oleda);
                 oleda.Fill(dsRecords, Program.RecordsTable_Name);
             }
@@ -1001,8 +1001,8 @@ namespace RalroFen.WinForms
                 {
                     sqlda = new SqlDataAdapter("select * from " + Program.RecordsTable_Name +
                                                " where (RecordType=" + categoryID.ToString() + ") and (RecordTitle=@RecordTitle) and (RecordText=@RecordText)", Program.sqlConn);
-                    sqlda.SelectCommand.Parameters.AddWithValue("@RecordTitle", recordtitle.ToString());
-                    sqlda.SelectCommand.Parameters.AddWithValue("@RecordText", recordtext.ToString());
+                    sqlda.SelectCommand.Parameters.AddWithValue("@RecordTitle", recordtitle);
+                    sqlda.SelectCommand.Parameters.AddWithValue("@RecordText", recordtext);
                     sqlcb = new SqlCommandBuilder(sqlda);
                     sqlda.Fill(dsRecords, Program.RecordsTable_Name);
                 }
@@ -1010,8 +1010,8 @@ namespace RalroFen.WinForms
                 {
                     sqlCeda = new SqlCeDataAdapter("select * from " + Program.RecordsTable_Name +
                                                    " where (RecordType=" + categoryID.ToString() + ") and (RecordTitle=@RecordTitle) and (RecordText=@RecordText)", Program.sqlCeConn);
-                    sqlCeda.SelectCommand.Parameters.AddWithValue("@RecordTitle", recordtitle.ToString());
-                    sqlCeda.SelectCommand.Parameters.AddWithValue("@RecordText", recordtext.ToString());
+                    sqlCeda.SelectCommand.Parameters.AddWithValue("@RecordTitle", recordtitle);
+                    sqlCeda.SelectCommand.Parameters.AddWithValue("@RecordText", recordtext);
                     sqlCecb = new SqlCeCommandBuilder(sqlCeda);
                     sqlCeda.Fill(dsRecords, Program.RecordsTable_Name);
                 }
