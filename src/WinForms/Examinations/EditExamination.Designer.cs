@@ -1078,7 +1078,7 @@ namespace RalroFen.WinForms.Examinations
 			this.Controls.Add(this.uteDiagnosiRemarks);
 			this.Name = "EditExamination";
 			this.Text = "Εξέταση";
-			this.Load += new System.EventHandler(this.InsertNewExamination_Load);
+			this.Load += new System.EventHandler(this.EditExamination_Load);
 			this.ResumeLayout(false);
 		}
 	}

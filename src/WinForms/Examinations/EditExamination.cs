@@ -77,7 +77,7 @@ namespace RalroFen.WinForms.Examinations
 			utcParaklinikesExetaseis.Tabs["Hlektrokardiografima"].Visible = RalroFen.Properties.Settings.Default.EXAM_Hlektrogardiografima;
 		}
 
-		private void InsertNewExamination_Load(object sender, System.EventArgs e)
+		private void EditExamination_Load(object sender, System.EventArgs e)
 		{
 
 			try
@@ -283,7 +283,7 @@ namespace RalroFen.WinForms.Examinations
 				string IDs= Functions.GetIDsStringFromTree(utAitiesProseleusis);
 
 				// Replaces the form-wide DataSet, so the tables loaded in
-				// InsertNewExamination_Load, including "exams" and its primary key, are no longer
+				// EditExamination_Load, including "exams" and its primary key, are no longer
 				// reachable through ds after the first dropdown.
 				ds = new DataSet();
 
