@@ -364,13 +364,13 @@ namespace RalroFen.WinForms.Examinations
 				// The caret position is saved before the dialog opens, because showing the dialog
 				// can move focus and change SelectionStart. The stock text is then inserted at
 				// that point and the caret is placed at the end of the text.
-				int a = uteParousaNososRemarks.SelectionStart;
+				int caretPosition = uteParousaNososRemarks.SelectionStart;
 				SelectRecord sr = new SelectRecord();
 				sr.RECORD_TYPE = Program.TYPE_OF_RECORDS.PAROYSA_NOSOS_REMARKS;
 				sr.ShowDialog();
 				if (sr.selected)
 				{
-					uteParousaNososRemarks.Text = uteParousaNososRemarks.Text.Insert(a, sr.selectedText);
+					uteParousaNososRemarks.Text = uteParousaNososRemarks.Text.Insert(caretPosition, sr.selectedText);
 					uteParousaNososRemarks.SelectionStart = uteParousaNososRemarks.Text.Length;
 				}
 			}
@@ -433,13 +433,13 @@ namespace RalroFen.WinForms.Examinations
 			}
 			else if (e.Button.Key == "add")
 			{
-				int a = uteEmfanisiRemarks.SelectionStart;
+				int caretPosition = uteEmfanisiRemarks.SelectionStart;
 				SelectRecord sr = new SelectRecord();
 				sr.RECORD_TYPE = Program.TYPE_OF_RECORDS.EMFANISH_REMARKS;
 				sr.ShowDialog();
 				if (sr.selected)
 				{
-					uteEmfanisiRemarks.Text = uteEmfanisiRemarks.Text.Insert(a, sr.selectedText);
+					uteEmfanisiRemarks.Text = uteEmfanisiRemarks.Text.Insert(caretPosition, sr.selectedText);
 					uteEmfanisiRemarks.SelectionStart = uteEmfanisiRemarks.Text.Length;
 				}
 			}
@@ -469,13 +469,13 @@ namespace RalroFen.WinForms.Examinations
 			}
 			else if (e.Button.Key=="add")
 			{
-				int a = uteSwmatometrikaRemarks.SelectionStart;
+				int caretPosition = uteSwmatometrikaRemarks.SelectionStart;
 				SelectRecord sr = new SelectRecord();
 				sr.RECORD_TYPE = Program.TYPE_OF_RECORDS.SWMATOMETRIKA_REMARKS;
 				sr.ShowDialog();
 				if (sr.selected)
 				{
-					uteSwmatometrikaRemarks.Text = uteSwmatometrikaRemarks.Text.Insert(a, sr.selectedText);
+					uteSwmatometrikaRemarks.Text = uteSwmatometrikaRemarks.Text.Insert(caretPosition, sr.selectedText);
 					uteSwmatometrikaRemarks.SelectionStart = uteSwmatometrikaRemarks.Text.Length;
 				}
 			}
