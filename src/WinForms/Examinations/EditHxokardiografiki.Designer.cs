@@ -367,7 +367,7 @@ namespace RalroFen.WinForms.Examinations
             this.Name = "EditHxokardiografiki";
             this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "Ηχοκαρδιογραφική εξέταση";
-            this.Load += new System.EventHandler(this.InsertNewHxokardiografiki_Load);
+            this.Load += new System.EventHandler(this.EditHxokardiografiki_Load);
             this.ResumeLayout(false);
         }
     }

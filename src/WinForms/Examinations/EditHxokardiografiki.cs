@@ -63,7 +63,7 @@ namespace RalroFen.WinForms.Examinations
             }
         }
 
-        private void InsertNewHxokardiografiki_Load(object sender, EventArgs e)
+        private void EditHxokardiografiki_Load(object sender, EventArgs e)
         {
             try
             {
