@@ -331,7 +331,7 @@ namespace RalroFen.WinForms.Examinations
             // The index into examCategories advances once per grid, so examGrids and
             // examCategories must be filled in the same order with the same count; adding a grid
             // without its category shifts every later pairing.
-            int select = 0;
+            int categoryIndex = 0;
             foreach (UltraGrid grid in examGrids)
             {
                 #region default fields
@@ -339,7 +339,7 @@ namespace RalroFen.WinForms.Examinations
                 {
                     // Only default fields of the category paired with this grid are matched, so a
                     // field name shared by two categories fills only the grid of its own category.
-                    if ((int)r["FieldCategory"] == (int)examCategories[select])
+                    if ((int)r["FieldCategory"] == (int)examCategories[categoryIndex])
                     {
                         string checkName = (string)r["FieldName"];
 
@@ -359,9 +359,9 @@ namespace RalroFen.WinForms.Examinations
                                 // whose name replaces every "Field" in the value column name with
                                 // "Color", so each default value column needs a matching colour
                                 // column in the examination table.
-                                var check2 = checkName.Replace("Field", "Color");
-                                grid.Rows[i].Cells[3].Appearance.ForeColor = Functions.GetColorFromValuelist((int)dr[check2]);
-                                grid.Rows[i].Cells[4].Value = (int)dr[check2];
+                                var colorColumn = checkName.Replace("Field", "Color");
+                                grid.Rows[i].Cells[3].Appearance.ForeColor = Functions.GetColorFromValuelist((int)dr[colorColumn]);
+                                grid.Rows[i].Cells[4].Value = (int)dr[colorColumn];
                             }
                         }
                     }
@@ -394,7 +394,7 @@ namespace RalroFen.WinForms.Examinations
                 }
                 #endregion
 
-                select++;
+                categoryIndex++;
             }
 
             #endregion
