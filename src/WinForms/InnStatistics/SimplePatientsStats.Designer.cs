@@ -298,7 +298,7 @@ namespace RalroFen.WinForms.InnStatistics
             AddFilterRow(this.ultraGroupBox6, this.uceXronia, this.uosXronia, "Χρόνια σταθερή στηθάγχη", this.uceXronia_CheckedChanged);
             AddFilterRow(this.ultraGroupBox6, this.uceEmfragma, this.uosEmfragma, "Ιστορικό εμφράγματος", this.uceEmfragma_CheckedChanged);
             AddFilterRow(this.ultraGroupBox6, this.uceKardiakiAneparkeia, this.uosKardiakiAneparkeia, "Καρδιακή ανεπάρκεια", this.uceKardiakiAneparkeia_CheckedChanged);
-            AddTreeFilterRow(this.ultraGroupBox6, this.uceTyposAneparkeias, this.uddbTyposKardiakis, this.upccTyposKardiakis, this.utTyposKardiakeis, "Είδος καρδιακής ανεπάρκειας", this.uceTyposAneparkeias_CheckedChanged, this.u_DroppingDown);
+            AddTreeFilterRow(this.ultraGroupBox6, this.uceTyposAneparkeias, this.uddbTyposKardiakis, this.upccTyposKardiakis, this.utTyposKardiakeis, "Είδος καρδιακής ανεπάρκειας", this.uceTyposAneparkeias_CheckedChanged, this.uddbTyposKardiakis_DroppingDown);
             AddFilterRow(this.ultraGroupBox6, this.uceValvidopatheia, this.uosValvidopatheia, "Βαλβιδοπάθεια", this.uceValvidopatheia_CheckedChanged);
             AddTreeFilterRow(this.ultraGroupBox6, this.uceEidosValvidopatheias, this.uddbEidosValvidopatheias, this.upccEidosValvidopatheias, this.utEidosValvidopatheias, "Είδος βαλβιδοπάθειας", this.uceEidosValvidopatheias_CheckedChanged, this.uddbEidosValvidopatheias_DroppingDown);
             AddFilterRow(this.ultraGroupBox6, this.uceArrythmiologiko, this.uosArrythmiologiko, "Αρρυθμιολογικό ιστορικό", this.uceArrythmiologiko_CheckedChanged);

@@ -319,7 +319,7 @@ namespace RalroFen.WinForms.InnStatistics
         /// Sets utTyposKardiakeis, the tree for the drop-down uddbTyposKardiakis, whose editor is
         /// enabled by uceTyposAneparkeias.
         /// </summary>
-        private void u_DroppingDown(object sender, CancelEventArgs e)
+        private void uddbTyposKardiakis_DroppingDown(object sender, CancelEventArgs e)
         {
             activeFilterTree = utTyposKardiakeis;
         }
