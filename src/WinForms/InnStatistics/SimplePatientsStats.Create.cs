@@ -42,19 +42,19 @@ namespace RalroFen.WinForms.InnStatistics
                     oleda = new OleDbDataAdapter(
                         "select * from " + Program.PatientsTable_Name,
                         Program.oleConn);
-                    (oleda as OleDbDataAdapter).Fill(ds, "patients");
+                    oleda.Fill(ds, "patients");
 
                     // The adapter variable is reused; each Fill adds a new named table to ds
                     // rather than replacing the earlier one.
                     oleda = new OleDbDataAdapter(
                         "select * from " + Program.EntryListsTable_Name,
                         Program.oleConn);
-                    (oleda as OleDbDataAdapter).Fill(ds, "entries");
+                    oleda.Fill(ds, "entries");
 
                     oleda = new OleDbDataAdapter(
                         "select * from " + Program.TameiaTable_Name,
                         Program.oleConn);
-                    (oleda as OleDbDataAdapter).Fill(ds, "tameia");
+                    oleda.Fill(ds, "tameia");
                 }
                 else if (!Program.ApplicationIsOnCESQL)
                 {
@@ -62,18 +62,18 @@ namespace RalroFen.WinForms.InnStatistics
                     sqlda = new SqlDataAdapter(
                         "select * from " + Program.PatientsTable_Name,
                         Program.sqlConn);
-                    (sqlda as SqlDataAdapter).Fill(ds, "patients");
+                    sqlda.Fill(ds, "patients");
 
                     // Same three tables and names as the OleDb branch, loaded through SqlClient.
                     sqlda = new SqlDataAdapter(
                         "select * from " + Program.EntryListsTable_Name,
                         Program.sqlConn);
-                    (sqlda as SqlDataAdapter).Fill(ds, "entries");
+                    sqlda.Fill(ds, "entries");
 
                     sqlda = new SqlDataAdapter(
                         "select * from " + Program.TameiaTable_Name,
                         Program.sqlConn);
-                    (sqlda as SqlDataAdapter).Fill(ds, "tameia");
+                    sqlda.Fill(ds, "tameia");
                 }
                 else
                 {
@@ -81,18 +81,18 @@ namespace RalroFen.WinForms.InnStatistics
                     sqlCeda = new SqlCeDataAdapter(
                         "select * from " + Program.PatientsTable_Name,
                         Program.sqlCeConn);
-                    (sqlCeda as SqlCeDataAdapter).Fill(ds, "patients");
+                    sqlCeda.Fill(ds, "patients");
 
                     // Same three tables and names again, loaded through SQL Server Compact.
                     sqlCeda = new SqlCeDataAdapter(
                         "select * from " + Program.EntryListsTable_Name,
                         Program.sqlCeConn);
-                    (sqlCeda as SqlCeDataAdapter).Fill(ds, "entries");
+                    sqlCeda.Fill(ds, "entries");
 
                     sqlCeda = new SqlCeDataAdapter(
                         "select * from " + Program.TameiaTable_Name,
                         Program.sqlCeConn);
-                    (sqlCeda as SqlCeDataAdapter).Fill(ds, "tameia");
+                    sqlCeda.Fill(ds, "tameia");
                 }
 
                 //set primary keys for all tables
