@@ -260,20 +260,20 @@ namespace RalroFen.WinForms.InnStatistics
             }
             else
             {
-                UltraTreeNode ultraTreeNode = e.TreeNode.Parent;
+                UltraTreeNode parentNode = e.TreeNode.Parent;
                 // These three checks run one after another, not as else-if, so a later match
                 // overrides a state set by an earlier one.
-                if (!Functions.ChildrenNodesAreAllChecked(ultraTreeNode) && !Functions.ChildrenNodesAreAllUnChecked(ultraTreeNode))
+                if (!Functions.ChildrenNodesAreAllChecked(parentNode) && !Functions.ChildrenNodesAreAllUnChecked(parentNode))
                 {
-                    ultraTreeNode.CheckedState = CheckState.Indeterminate;
+                    parentNode.CheckedState = CheckState.Indeterminate;
                 }
-                if (Functions.ChildrenNodesAreAllChecked(ultraTreeNode))
+                if (Functions.ChildrenNodesAreAllChecked(parentNode))
                 {
-                    ultraTreeNode.CheckedState = CheckState.Checked;
+                    parentNode.CheckedState = CheckState.Checked;
                 }
-                if (Functions.ChildrenNodesAreAllUnChecked(ultraTreeNode))
+                if (Functions.ChildrenNodesAreAllUnChecked(parentNode))
                 {
-                    ultraTreeNode.CheckedState = CheckState.Unchecked;
+                    parentNode.CheckedState = CheckState.Unchecked;
                 }
             }
         }
