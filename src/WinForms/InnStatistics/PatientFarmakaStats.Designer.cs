@@ -391,7 +391,7 @@ namespace RalroFen.WinForms.InnStatistics
             this.uddbTyposKardiakis.PopupItem = this.upccTyposKardiakis;
             this.uddbTyposKardiakis.Size = new System.Drawing.Size(160, 24);
             this.uddbTyposKardiakis.Text = "Επιλογή...";
-            this.uddbTyposKardiakis.DroppingDown += new System.ComponentModel.CancelEventHandler(this.u_DroppingDown);
+            this.uddbTyposKardiakis.DroppingDown += new System.ComponentModel.CancelEventHandler(this.uddbTyposKardiakis_DroppingDown);
             // uceValvidopatheia
             this.uceValvidopatheia.Location = new System.Drawing.Point(377, 236);
             this.uceValvidopatheia.Name = "uceValvidopatheia";

@@ -323,7 +323,7 @@ namespace RalroFen.WinForms.InnStatistics
 		/// <summary>
 		/// Sets utTyposKardiakeis as the active filter tree when this drop-down opens.
 		/// </summary>
-		private void u_DroppingDown(object sender, System.ComponentModel.CancelEventArgs e)
+		private void uddbTyposKardiakis_DroppingDown(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			activeFilterTree = utTyposKardiakeis;
 		}
