@@ -139,13 +139,13 @@ namespace RalroFen.WinForms.InnStatistics
                     NamesList.Clear();
                     int id = (Int32)row["ID"];
 
-                    foreach (DataRow row2 in dsFilters.Tables["farmaka"].Rows)
+                    foreach (DataRow drugRow in dsFilters.Tables["farmaka"].Rows)
                     {
-                        int categoryid=(int)row2["CategoryID"];
+                        int categoryid=(int)drugRow["CategoryID"];
                         // A name repeated within one category produces a single child node.
-                        if (categoryid == id && !NamesList.Contains((string)row2["Name"]))
+                        if (categoryid == id && !NamesList.Contains((string)drugRow["Name"]))
                         {
-                            NamesList.Add((string)row2["Name"]);
+                            NamesList.Add((string)drugRow["Name"]);
                         }
                     }
 
