@@ -165,11 +165,6 @@ namespace RalroFen
             return -1;
         }
 
-        public static int GetOptionKeyNodeFromTree(UltraTree tree)
-        {
-            return GetOptionNodeFromTree(tree);
-        }
-
         public static bool ChildrenNodesAreAllChecked(UltraTreeNode node)
         {
             foreach (UltraTreeNode child in node.Nodes)

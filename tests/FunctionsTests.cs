@@ -45,7 +45,7 @@ namespace RalroFen.Tests
             Functions.UltraTreeBeforeSelectFunction(tree, click);
             Assert.True(click.Cancel);
             Assert.Equal(CheckState.Unchecked, tree.Nodes["4"].CheckedState);
-            Assert.Equal(9, Functions.GetOptionKeyNodeFromTree(tree));
+            Assert.Equal(9, Functions.GetOptionNodeFromTree(tree));
             Functions.UltraTreeBeforeSelectFunction(tree, new BeforeSelectEventArgs(tree.Nodes["9"]));
             Assert.False(Functions.CheckIfTreeHasCheckedNodes(tree));
         }

@@ -111,7 +111,7 @@ namespace RalroFen.WinForms.InnStatistics
                 ds.Tables["tameia"].PrimaryKey = pk2;                
 
                 int optionkeynode =
-                    Functions.GetOptionKeyNodeFromTree(utTypeOfStatistics);
+                    Functions.GetOptionNodeFromTree(utTypeOfStatistics);
 
                 // The integer key of the checked tree node is cast straight to the enum, so node
                 // keys must equal the enum values. A key that matches no case below builds no

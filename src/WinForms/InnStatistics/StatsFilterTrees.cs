@@ -199,7 +199,7 @@ namespace RalroFen.WinForms.InnStatistics
                 // the caller, unlike LoadFarmaka.
                 if ((int)row["EntryType"] == 8)
                 {
-                    // Lottery: negating the ID keeps these entry-based nodes in a key space apart
+                    // Negating the ID keeps these entry-based nodes in a key space apart
                     // from the fund nodes added above, so the sign of a key tells which table it
                     // came from. Only these nodes start checked; fund nodes keep the default
                     // state.
